@@ -1,0 +1,53 @@
+using System;
+
+namespace Get_EJDocuments
+{
+    //Name: 049_receipt_Sale_TextRow1CBySum
+    //Description: Задаване на 1-ви ред текст и артикул към фискален бон - операция 0x31
+    //Inputs: TextRow1 (String, )
+    //Inputs: TaxGroup (String, )
+    //Inputs: SinglePrice (String, )
+    //Inputs: Quantity (String, )
+    //Inputs: Abs (String, )
+    internal partial class Generated_DeviceGroup_B
+    {
+        /// <summary>
+        /// Amount-adjusted tax-group sale with only the first text row, through
+        /// 049_receipt_Sale_TextRow1CBySum. Returns -1 for a null or disconnected device or an
+        /// exception, else the device's last error code.
+        /// </summary>
+        public static int execute_049_receipt_Sale_TextRow1CBySum(FP3530.CFD_BGR myFP, string TextRow1, string TaxGroup, string SinglePrice, string Quantity, string Abs)
+        {
+            int retValue = -1; //Unhandled exception error
+            if (myFP == null)
+                return retValue;
+            try
+            {
+                if (!myFP.connected_ToDevice)
+                    return retValue;
+                // Each rejected input returns lastError_Code at once; later inputs stay unset.
+                if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1CBySum", "TextRow1", TextRow1) != 0)
+                    return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1CBySum", "TaxGroup", TaxGroup) != 0)
+                    return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1CBySum", "SinglePrice", SinglePrice) != 0)
+                    return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1CBySum", "Quantity", Quantity) != 0)
+                    return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1CBySum", "Abs", Abs) != 0)
+                    return myFP.lastError_Code;
+                // Runs only once all five inputs were accepted.
+                if (myFP.execute_Command_ByName("049_receipt_Sale_TextRow1CBySum") != 0) //Execute command 
+                    return myFP.lastError_Code;
+
+                retValue = myFP.lastError_Code;
+            }
+            catch (Exception)
+            {
+                // Exceptions map to -1.
+                retValue = -1;
+            }
+            return retValue;
+        }
+    }
+}
