@@ -1,4 +1,3 @@
-using ECR_Interface;
 using System;
 using System.IO.Ports;
 using System.Net.Sockets;

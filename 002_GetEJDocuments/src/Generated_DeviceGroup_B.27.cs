@@ -10,7 +10,7 @@ namespace Get_EJDocuments
 	/// addressed by that name. Inputs are set before execute and outputs read after it. Reordering
 	/// would send stale inputs or read outputs of a previous run.
 	/// </summary>
-	internal class Generated_DeviceGroup_B
+	internal partial class Generated_DeviceGroup_B
 	{
 
 		//051_receipt_Subtotal

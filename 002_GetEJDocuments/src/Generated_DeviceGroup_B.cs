@@ -9,7 +9,7 @@ namespace Get_EJDocuments
     /// device's lastError_Code. The first step that reports non-zero stops the sequence and returns
     /// that code, so later parameters are never set and outputs are never read.
     /// </summary>
-    class Generated_DeviceGroup_B
+    partial class Generated_DeviceGroup_B
     {
         /// <summary>
         /// Returns the device error code after clearing the display. It returns -1 when myFP is

@@ -9,7 +9,7 @@ namespace Get_EJDocuments
     /// All methods share the same shape and the same return rules; they differ only in the command
     /// name string.
     /// </summary>
-    class Generated_DeviceGroup_C
+    partial class Generated_DeviceGroup_C
     {
         /// <summary>
         /// Sends the command 255_config_Set_EcrWithoutPasswords in three steps: it stages the three
