@@ -33,5 +33,17 @@ namespace Get_EJDocuments.Tests
             Assert.Equal("0000", on_Device(myFP, "OperatorPassword"));
             Assert.Equal("3", on_Device(myFP, "TillNumber"));
         }
+
+        [Fact]
+        public void FP2000_sale_with_second_text_row_sends_it_as_TextRow2()
+        {
+            CFD_BGR myFP = open_Device();
+
+            int result = Demo_01.Generated_FP_2000.execute_049_receipt_Sale_TextRow2UnCByPercent(myFP, "Second row", "B", "120", "2000", "kg", "500");
+
+            Assert.Equal(0, result);
+            Assert.Equal("Second row", on_Device(myFP, "TextRow2"));
+            Assert.Equal("", on_Device(myFP, "TextRow1"));
+        }
     }
 }

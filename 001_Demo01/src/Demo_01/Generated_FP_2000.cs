@@ -1158,7 +1158,7 @@ namespace Demo_01
 				    return myFP.lastError_Code;
 			    }
 
-                    if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2UnCByPercent", "TextRow1", TextRow2) != 0)
+                    if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2UnCByPercent", "TextRow2", TextRow2) != 0)
 				    return Result;
 
                     // Tax group, price, quantity, unit and percent follow, each set under the
