@@ -1819,7 +1819,7 @@ namespace Demo_01
 	   /// <param name="Font">string Font – NOT available for the DP-25</param>
 	   /// <param name="InputText">string Text to print on the receipt</param>
 	   /// <returns></returns>
-        private int execute_054_receipt_PFiscalText_02(CFD_BGR myFP, string Font, string InputText)
+        public static int execute_054_receipt_PFiscalText_02(CFD_BGR myFP, string Font, string InputText)
 	   {
 		    int Result = -1;
 
@@ -1832,8 +1832,6 @@ namespace Demo_01
 				    return myFP.lastError_Code;
 			    }
 
-                    // This is an instance method, so unlike the static helpers it needs an
-                    // instance of this class to be called.
                     if (myFP.set_InputParam_ByName("054_receipt_PFiscalText_02", "Font", Font) != 0)
 				    return myFP.lastError_Code;
 
