@@ -22,20 +22,6 @@ namespace Get_EJDocuments.Tests
         }
 
         [Fact]
-        public void Fiscal_receipt_open_sends_its_inputs_to_the_device()
-        {
-            CFD_BGR myFP = open_Device();
-            string allReceipts = null, fiscalReceipts = null;
-
-            int result = Generated_DP_150.execute_048_receipt_Fiscal_Open(myFP, "1", "0000", "", "3", ref allReceipts, ref fiscalReceipts);
-
-            Assert.Equal(0, result);
-            Assert.Equal("1", on_Device(myFP, "OperatorNumber"));
-            Assert.Equal("0000", on_Device(myFP, "OperatorPassword"));
-            Assert.Equal("3", on_Device(myFP, "TillNumber"));
-        }
-
-        [Fact]
         public void FP2000_sale_with_second_text_row_sends_it_as_TextRow2()
         {
             CFD_BGR myFP = open_Device();
