@@ -1248,7 +1248,7 @@ namespace Get_EJDocuments
 				if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "Option", Option) != 0) {return myFP.lastError_Code;}				
 				if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "Option_D", Option_D) != 0) {return myFP.lastError_Code;}				
 				if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "From_DateTime", From_DateTime) != 0) {return myFP.lastError_Code;}				
-				if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "To_DateTime", To_DateTime) != 0) {return lResult;}				
+				if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "To_DateTime", To_DateTime) != 0) {return myFP.lastError_Code;}				
 
 
 
