@@ -13,18 +13,18 @@ namespace Get_EJDocuments
     /// </summary>
     public static int execute_110_info_Get_AdditionalDailyInfo_03(CFD_BGR myFP, ref string Cash, ref string Credit, ref string Debit, ref string Cheque, ref string Payment_01, ref string Payment_02, ref string Payment_03, ref string Payment_04, ref string Closure, ref string Next_FReceiptNumber, ref string Payment_05, ref string Payment_06, ref string Payment_07, ref string Payment_08, ref string Payment_09, ref string Payment_10, ref string Payment_11)
     {
-      int e = -1;
+      int result = -1;
       // The null check sits outside the try so a missing device returns -1 directly, without going
       // through the exception handler.
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         // The connection check comes before any command is sent; an unconnected device returns -1,
         // not a device error code, so callers can tell "not connected" apart from a
         // device-reported failure.
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         // Outputs are only valid after the command has run; reading before this call, or after a
         // failed one, would return data from a previous command.
         if (myFP.execute_Command_ByName("110_info_Get_AdditionalDailyInfo_03") != 0)
@@ -66,16 +66,16 @@ namespace Get_EJDocuments
         // On success this returns lastError_Code rather than 0, so the caller gets whatever the
         // device layer left there after the last read; callers should compare against that layer's
         // success value, not assume 0.
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
         // Any exception from the device layer, including one thrown partway through the reads, is
         // folded into -1; ref fields already read keep their new values while later ones keep
         // whatever the caller passed in.
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -98,13 +98,13 @@ namespace Get_EJDocuments
       ref string OperatorName,
       ref string OperatorPassword)
     {
-      int e = -1;
+      int result = -1;
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         // If setting the input fails, the command is never sent, so no stale outputs from a
         // previous operator can be read below.
         if (myFP.set_InputParam_ByName("112_info_Get_OperatorsData", "Operator", Operator) != 0)
@@ -135,13 +135,13 @@ namespace Get_EJDocuments
           return myFP.lastError_Code;
         // Same success rule as the other wrappers: the result is lastError_Code after the last
         // read, not a fixed 0.
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -150,24 +150,24 @@ namespace Get_EJDocuments
     /// </summary>
     public static int execute_113_info_Get_LastDocumentNumber(CFD_BGR myFP, ref string DocumentNumber)
     {
-      int e = -1;
+      int result = -1;
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         if (myFP.execute_Command_ByName("113_info_Get_LastDocumentNumber") != 0)
           return myFP.lastError_Code;
         if (myFP.get_OutputParam_ByName("113_info_Get_LastDocumentNumber", "DocumentNumber", ref DocumentNumber) != 0)
           return myFP.lastError_Code;
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -177,17 +177,17 @@ namespace Get_EJDocuments
     /// </summary>
     public static int execute_114_info_Get_ActiveTaxes(CFD_BGR myFP, string ClosureNumber, string Option, ref string ErrorCode, ref string TaxRecordNumber, ref string DecimalsCount, ref string Enabled, ref string TaxRateA, ref string TaxRateB, ref string TaxRateC, ref string TaxRateD, ref string TaxRateE, ref string TaxRateF, ref string TaxRateG, ref string TaxRateH, ref string DateTime)
     {
-      int e = -1;
+      int result = -1;
       // ErrorCode is cleared before any early return, so on a null device, no connection or an
       // exception the caller never sees a value left over from an earlier call; the device's own
       // code is only written by the last read below.
       ErrorCode = "";
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         // Both inputs are set before the command runs; if either set fails the method returns at
         // once and the command is not sent.
         if (myFP.set_InputParam_ByName("114_info_Get_ActiveTaxes", "ClosureNumber", ClosureNumber) != 0)
@@ -225,13 +225,13 @@ namespace Get_EJDocuments
         // carries the failure instead.
         if (myFP.get_OutputParam_ByName("114_info_Get_ActiveTaxes", "ErrorCode", ref ErrorCode) != 0)
           return myFP.lastError_Code;
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -241,16 +241,16 @@ namespace Get_EJDocuments
     /// </summary>
     public static int execute_114_info_Get_Sums(CFD_BGR myFP, string Closure1, string Option, string Closure2, ref string ErrorCode, ref string ClosureNumber, ref string ReceiptsCount, ref string TotTaxA, ref string TotTaxB, ref string TotTaxC, ref string TotTaxD, ref string TotTaxE, ref string TotTaxF, ref string TotTaxG, ref string TotTaxH)
     {
-      int e = -1;
+      int result = -1;
       // Cleared up front for the same reason as in the tax-rate query: a stale ErrorCode must not
       // survive an early return.
       ErrorCode = "";
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         // All three inputs must be set before the command runs; a failure on any of them stops
         // before the command is sent.
         if (myFP.set_InputParam_ByName("114_info_Get_Sums", "Closure1", Closure1) != 0)
@@ -285,13 +285,13 @@ namespace Get_EJDocuments
         // read.
         if (myFP.get_OutputParam_ByName("114_info_Get_Sums", "ErrorCode", ref ErrorCode) != 0)
           return myFP.lastError_Code;
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -316,14 +316,14 @@ namespace Get_EJDocuments
       ref string NettoTaxG,
       ref string NettoTaxH)
     {
-      int e = -1;
+      int result = -1;
       ErrorCode = "";
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         if (myFP.set_InputParam_ByName("114_info_Get_NettoSums", "Closure1", Closure1) != 0)
           return myFP.lastError_Code;
         if (myFP.set_InputParam_ByName("114_info_Get_NettoSums", "Option", Option) != 0)
@@ -354,13 +354,13 @@ namespace Get_EJDocuments
           return myFP.lastError_Code;
         if (myFP.get_OutputParam_ByName("114_info_Get_NettoSums", "ErrorCode", ref ErrorCode) != 0)
           return myFP.lastError_Code;
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -384,14 +384,14 @@ namespace Get_EJDocuments
       ref string VATTaxG,
       ref string VATTaxH)
     {
-      int e = -1;
+      int result = -1;
       ErrorCode = "";
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         if (myFP.set_InputParam_ByName("114_info_Get_VATSums", "Closure1", Closure1) != 0)
           return myFP.lastError_Code;
         if (myFP.set_InputParam_ByName("114_info_Get_VATSums", "Option", Option) != 0)
@@ -422,13 +422,13 @@ namespace Get_EJDocuments
           return myFP.lastError_Code;
         if (myFP.get_OutputParam_ByName("114_info_Get_VATSums", "ErrorCode", ref ErrorCode) != 0)
           return myFP.lastError_Code;
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -446,14 +446,14 @@ namespace Get_EJDocuments
       ref string KLENNumber,
       ref string DateTime)
     {
-      int e = -1;
+      int result = -1;
       ErrorCode = "";
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         // Only two inputs are set here; any Closure2 value stored earlier for another command name
         // is not involved, since inputs are kept per command name.
         if (myFP.set_InputParam_ByName("114_info_Get_Numbers", "Closure1", Closure1) != 0)
@@ -474,13 +474,13 @@ namespace Get_EJDocuments
           return myFP.lastError_Code;
         if (myFP.get_OutputParam_ByName("114_info_Get_Numbers", "ErrorCode", ref ErrorCode) != 0)
           return myFP.lastError_Code;
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -503,14 +503,14 @@ namespace Get_EJDocuments
       ref string TaxRateH,
       ref string DateTime)
     {
-      int e = -1;
+      int result = -1;
       ErrorCode = "";
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         if (myFP.set_InputParam_ByName("114_info_Get_TaxRateValues", "Closure1", Closure1) != 0)
           return myFP.lastError_Code;
         if (myFP.set_InputParam_ByName("114_info_Get_TaxRateValues", "Option", Option) != 0)
@@ -541,13 +541,13 @@ namespace Get_EJDocuments
           return myFP.lastError_Code;
         if (myFP.get_OutputParam_ByName("114_info_Get_TaxRateValues", "ErrorCode", ref ErrorCode) != 0)
           return myFP.lastError_Code;
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -560,14 +560,14 @@ namespace Get_EJDocuments
       ref string ErrorCode,
       ref string DateTime)
     {
-      int e = -1;
+      int result = -1;
       ErrorCode = "";
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         if (myFP.set_InputParam_ByName("114_info_Get_RAMResetDateTime", "Closure1", Closure1) != 0)
           return myFP.lastError_Code;
         if (myFP.set_InputParam_ByName("114_info_Get_RAMResetDateTime", "Option", Option) != 0)
@@ -578,13 +578,13 @@ namespace Get_EJDocuments
           return myFP.lastError_Code;
         if (myFP.get_OutputParam_ByName("114_info_Get_RAMResetDateTime", "ErrorCode", ref ErrorCode) != 0)
           return myFP.lastError_Code;
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
 
     /// <summary>
@@ -615,14 +615,14 @@ namespace Get_EJDocuments
       ref string Payment10_Sum,
       ref string Payment11_Sum)
     {
-      int e = -1;
+      int result = -1;
       ErrorCode = "";
       if (myFP == null)
-        return e;
+        return result;
       try
       {
         if (!myFP.connected_ToDevice)
-          return e;
+          return result;
         if (myFP.set_InputParam_ByName("114_info_Get_AdditionalPayments", "Closure1", Closure1) != 0)
           return myFP.lastError_Code;
         if (myFP.set_InputParam_ByName("114_info_Get_AdditionalPayments", "Option", Option) != 0)
@@ -665,13 +665,13 @@ namespace Get_EJDocuments
         // read.
         if (myFP.get_OutputParam_ByName("114_info_Get_AdditionalPayments", "ErrorCode", ref ErrorCode) != 0)
           return myFP.lastError_Code;
-        e = myFP.lastError_Code;
+        result = myFP.lastError_Code;
       }
       catch (Exception ex)
       {
-        e = -1;
+        result = -1;
       }
-      return e;
+      return result;
     }
   }
 }

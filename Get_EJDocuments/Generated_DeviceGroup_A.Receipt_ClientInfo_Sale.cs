@@ -17,14 +17,14 @@ namespace Get_EJDocuments
 				{  
 					// This stays -1 unless the command actually runs, so -1 covers a null device
 					// object, a device that is not connected, and a caught exception.
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
 						// The connection check is inside the try block, so an exception from
 						// reading connected_ToDevice also ends as -1 instead of reaching the
 						// caller.
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						// Each field is set by name, and the command name and field name must
 						// match the device's command definition exactly. The first field that
@@ -36,15 +36,15 @@ namespace Get_EJDocuments
  
 						// The command runs only after every field has been set without error. If
 						// the run fails, the device's error code is returned directly rather than
-						// through e.
+						// through result.
 						if (myFP.execute_Command_ByName("057_receipt_PrintClientInfo_02") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						// The code returned after a successful run is whatever the device object
 						// holds in lastError_Code, not a fixed success constant, so callers must
 						// compare it against the device's own success code.
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -55,11 +55,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_057_receipt_PrintClientInfo_03(FP3530.CFD_BGR myFP, string EIKType, string EIK, string SellerName, string ReceiverName)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_03", "EIKType", EIKType) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_03", "EIK", EIK) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -67,10 +67,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_03", "ReceiverName", ReceiverName) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("057_receipt_PrintClientInfo_03") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -81,11 +81,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_057_receipt_PrintClientInfo_04(FP3530.CFD_BGR myFP, string EIKType, string EIK, string SellerName, string ReceiverName, string ClientName)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_04", "EIKType", EIKType) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_04", "EIK", EIK) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -94,10 +94,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_04", "ClientName", ClientName) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("057_receipt_PrintClientInfo_04") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -107,11 +107,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_057_receipt_PrintClientInfo_05(FP3530.CFD_BGR myFP, string EIKType, string EIK, string SellerName, string ReceiverName, string ClientName, string TaxNo)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_05", "EIKType", EIKType) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_05", "EIK", EIK) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -121,10 +121,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_05", "TaxNo", TaxNo) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("057_receipt_PrintClientInfo_05") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -134,11 +134,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_057_receipt_PrintClientInfo_06(FP3530.CFD_BGR myFP, string EIKType, string EIK, string SellerName, string ReceiverName, string ClientName, string TaxNo, string Address1)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_06", "EIKType", EIKType) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_06", "EIK", EIK) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -149,10 +149,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_06", "Address1", Address1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("057_receipt_PrintClientInfo_06") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -163,11 +163,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_057_receipt_PrintClientInfo_07(FP3530.CFD_BGR myFP, string EIKType, string EIK, string SellerName, string ReceiverName, string ClientName, string TaxNo, string Address1, string Address2)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_07", "EIKType", EIKType) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_07", "EIK", EIK) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -179,10 +179,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_07", "Address2", Address2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("057_receipt_PrintClientInfo_07") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -194,11 +194,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale(FP3530.CFD_BGR myFP, string TextRow1, string TextRow2, string TaxGroup, string SinglePrice, string Quantity)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale", "TextRow2", TextRow2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -207,10 +207,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale", "Quantity", Quantity) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -220,11 +220,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_TextRow1(FP3530.CFD_BGR myFP, string TextRow1, string TaxGroup, string SinglePrice, string Quantity)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -232,10 +232,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1", "Quantity", Quantity) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_TextRow1") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -246,11 +246,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_TextRow2(FP3530.CFD_BGR myFP, string TextRow1, string TextRow2, string TaxGroup, string SinglePrice, string Quantity)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2", "TextRow2", TextRow2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -259,10 +259,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2", "Quantity", Quantity) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_TextRow2") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -273,20 +273,20 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_Minimum(FP3530.CFD_BGR myFP, string TaxGroup, string SinglePrice)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_Minimum", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_Minimum", "SinglePrice", SinglePrice) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_Minimum") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -296,11 +296,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_Un(FP3530.CFD_BGR myFP, string TextRow1, string TextRow2, string TaxGroup, string SinglePrice, string Quantity, string Measure)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_Un", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_Un", "TextRow2", TextRow2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -310,10 +310,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_Un", "Measure", Measure) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_Un") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -322,11 +322,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_TextRow1Un(FP3530.CFD_BGR myFP, string TextRow1, string TaxGroup, string SinglePrice, string Quantity, string Measure)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1Un", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1Un", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -335,10 +335,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1Un", "Measure", Measure) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_TextRow1Un") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -348,11 +348,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_TextRow2Un(FP3530.CFD_BGR myFP, string TextRow2, string TaxGroup, string SinglePrice, string Quantity, string Measure)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2Un", "TextRow2", TextRow2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2Un", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -361,10 +361,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2Un", "Measure", Measure) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_TextRow2Un") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -373,11 +373,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_UnWText(FP3530.CFD_BGR myFP, string TaxGroup, string SinglePrice, string Quantity, string Measure)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_UnWText", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_UnWText", "SinglePrice", SinglePrice) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -385,10 +385,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_UnWText", "Measure", Measure) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_UnWText") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -399,11 +399,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_CByPercent(FP3530.CFD_BGR myFP, string TextRow1, string TextRow2, string TaxGroup, string SinglePrice, string Quantity, string Percent)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_CByPercent", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_CByPercent", "TextRow2", TextRow2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -413,10 +413,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_CByPercent", "Percent", Percent) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_CByPercent") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -425,11 +425,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_TextRow1CByPercent(FP3530.CFD_BGR myFP, string TextRow1, string TaxGroup, string SinglePrice, string Quantity, string Percent)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1CByPercent", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1CByPercent", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -438,10 +438,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1CByPercent", "Percent", Percent) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_TextRow1CByPercent") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -450,11 +450,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_TextRow2CByPercent(FP3530.CFD_BGR myFP, string TextRow2, string TaxGroup, string SinglePrice, string Quantity, string Percent)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2CByPercent", "TextRow2", TextRow2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2CByPercent", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -463,10 +463,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2CByPercent", "Percent", Percent) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_TextRow2CByPercent") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -475,11 +475,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_CByPercentWText(FP3530.CFD_BGR myFP, string TaxGroup, string SinglePrice, string Quantity, string Percent)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_CByPercentWText", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_CByPercentWText", "SinglePrice", SinglePrice) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -487,10 +487,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_CByPercentWText", "Percent", Percent) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_CByPercentWText") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -501,11 +501,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_UnCByPercent(FP3530.CFD_BGR myFP, string TextRow1, string TextRow2, string TaxGroup, string SinglePrice, string Quantity, string Measure, string Percent)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_UnCByPercent", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_UnCByPercent", "TextRow2", TextRow2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -516,10 +516,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_UnCByPercent", "Percent", Percent) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_UnCByPercent") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -529,11 +529,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_TextRow1UnCByPercent(FP3530.CFD_BGR myFP, string TextRow1, string TaxGroup, string SinglePrice, string Quantity, string Measure, string Percent)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1UnCByPercent", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1UnCByPercent", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -543,10 +543,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow1UnCByPercent", "Percent", Percent) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_TextRow1UnCByPercent") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -556,11 +556,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_TextRow2UnCByPercent(FP3530.CFD_BGR myFP, string TextRow2, string TaxGroup, string SinglePrice, string Quantity, string Measure, string Percent)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2UnCByPercent", "TextRow2", TextRow2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2UnCByPercent", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -570,10 +570,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_TextRow2UnCByPercent", "Percent", Percent) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_TextRow2UnCByPercent") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -582,11 +582,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_UnCByPercentWText(FP3530.CFD_BGR myFP, string TaxGroup, string SinglePrice, string Quantity, string Measure, string Percent)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_UnCByPercentWText", "TaxGroup", TaxGroup) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_UnCByPercentWText", "SinglePrice", SinglePrice) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -595,10 +595,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_UnCByPercentWText", "Percent", Percent) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_UnCByPercentWText") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				 
 				
@@ -608,11 +608,11 @@ namespace Get_EJDocuments
 				/// </summary>
 				public static int execute_049_receipt_Sale_CBySum(FP3530.CFD_BGR myFP, string TextRow1, string TextRow2, string TaxGroup, string SinglePrice, string Quantity, string Abs)
 				{  
-					int e = -1;  
-					if (myFP == null) return e;
+					int result = -1;  
+					if (myFP == null) return result;
 					try  
 					{  
-						if (!myFP.connected_ToDevice) return e;
+						if (!myFP.connected_ToDevice) return result;
   
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_CBySum", "TextRow1", TextRow1) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_CBySum", "TextRow2", TextRow2) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
@@ -622,10 +622,10 @@ namespace Get_EJDocuments
 						if (myFP.set_InputParam_ByName("049_receipt_Sale_CBySum", "Abs", Abs) != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
  
 						if (myFP.execute_Command_ByName("049_receipt_Sale_CBySum") != INTERROR_STATUSES.SUCCESS) return myFP.lastError_Code;
-						e = myFP.lastError_Code;  
+						result = myFP.lastError_Code;  
 					}  
-					catch (Exception ex) {e = -1;}  
-					return e;  
+					catch (Exception ex) {result = -1;}  
+					return result;  
 				}  
 				
 	}

@@ -30,7 +30,7 @@ namespace Get_EJDocuments
         {
             // -1 is the result for a null device, a missing connection and a caught exception
             // alike. A caller can't tell these apart from the return value alone.
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared before any guard. A caller that gets -1 always sees an empty
             // ErrorCode and never one left from an earlier call. The other ref outputs are not
@@ -39,14 +39,14 @@ namespace Get_EJDocuments
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 // This check sits inside the try, so an exception thrown while reading
                 // connected_ToDevice also ends as -1 rather than escaping to the caller.
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 // All input parameters must be set before execute_Command_ByName. The command name
                 // string must match exactly in every set, execute and get call, or each call
@@ -93,16 +93,16 @@ namespace Get_EJDocuments
 
                 // On full success this returns lastError_Code rather than a fixed 0, so the caller
                 // receives whatever code the device object holds after the last read.
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // The exception is discarded. Only -1 reaches the caller, and the ref outputs may
                 // already be partly filled.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "114_info_Get_Numbers" with Closure1 and Option. It reads ClosureNumber,
@@ -119,7 +119,7 @@ namespace Get_EJDocuments
                                             ref string KLENNumber,
                                             ref string DateTime)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared so that a -1 from the guards never shows a stale device error
             // code.
@@ -127,12 +127,12 @@ namespace Get_EJDocuments
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("114_info_Get_Numbers", "Closure1", Closure1) != 0)
                     return myFP.lastError_Code;
@@ -159,15 +159,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("114_info_Get_Numbers", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // The exception is swallowed and reported as -1, the same value the guards use.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "114_info_Get_TaxRateValues" with Closure1 and Option. It reads DecimalsCount,
@@ -189,7 +189,7 @@ namespace Get_EJDocuments
                                             ref string TaxRateH,
                                             ref string DateTime)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared up front. The other outputs are not, so after a failure they
             // may still hold the caller's old values.
@@ -197,12 +197,12 @@ namespace Get_EJDocuments
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("114_info_Get_TaxRateValues", "Closure1", Closure1) != 0)
                     return myFP.lastError_Code;
@@ -243,15 +243,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("114_info_Get_TaxRateValues", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Any exception gives -1 and discards its details.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "114_info_Get_ReversalTurnover" with Closure1, Option and Closure2. It reads
@@ -273,7 +273,7 @@ namespace Get_EJDocuments
                                             ref string TotG,
                                             ref string TotH)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared even when the device object is null, so it never carries a
             // value from an earlier call.
@@ -281,12 +281,12 @@ namespace Get_EJDocuments
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("114_info_Get_ReversalTurnover", "Closure1", Closure1) != 0)
                     return myFP.lastError_Code;
@@ -322,16 +322,16 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("114_info_Get_ReversalTurnover", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // An exception is reported as -1, the same value used for a null or disconnected
                 // device.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "114_info_Get_ReversalNetoSums" with Closure1, Option and Closure2. It reads
@@ -353,19 +353,19 @@ namespace Get_EJDocuments
                                             ref string TotG,
                                             ref string TotH)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared before the guards, so -1 always comes with an empty ErrorCode.
             ErrorCode = "";
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("114_info_Get_ReversalNetoSums", "Closure1", Closure1) != 0)
                     return myFP.lastError_Code;
@@ -401,15 +401,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("114_info_Get_ReversalNetoSums", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // The exception is swallowed and the caller gets -1.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "114_info_Get_ReversalVATSums" with Closure1, Option and Closure2. It reads
@@ -431,7 +431,7 @@ namespace Get_EJDocuments
                                             ref string TotG,
                                             ref string TotH)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared first. The other outputs keep their prior values until each is
             // successfully read.
@@ -439,12 +439,12 @@ namespace Get_EJDocuments
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("114_info_Get_ReversalVATSums", "Closure1", Closure1) != 0)
                     return myFP.lastError_Code;
@@ -480,15 +480,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("114_info_Get_ReversalVATSums", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Any exception becomes -1.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "119_klen_Set_DocsRange_ByDateTime" with Subcommand_01, DocumentType and a From/To
@@ -504,16 +504,16 @@ namespace Get_EJDocuments
                                             ref string fAnswer)
         {
             // -1 covers a null device, a missing connection and any exception.
-            int result__ = -1;
+            int result = -1;
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("119_klen_Set_DocsRange_ByDateTime", "Subcommand_01", Subcommand_01) != 0)
                     return myFP.lastError_Code;
@@ -530,15 +530,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("119_klen_Set_DocsRange_ByDateTime", "fAnswer", ref fAnswer) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // The exception is discarded and -1 is returned.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "119_klen_Get_NextTextRow" with Subcommand_01 and reads one text row into fAnswer.
@@ -551,16 +551,16 @@ namespace Get_EJDocuments
                                             ref string fAnswer)
         {
             // Same -1 convention as the other wrappers: no device, no connection or an exception.
-            int result__ = -1;
+            int result = -1;
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("119_klen_Get_NextTextRow", "Subcommand_01", Subcommand_01) != 0)
                     return myFP.lastError_Code;
@@ -570,15 +570,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("119_klen_Get_NextTextRow", "fAnswer", ref fAnswer) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // The exception is swallowed and reported as -1.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "124_klen_FindRange_ByDateTime" with Option, Document_Type and a From/To date-time
@@ -593,7 +593,7 @@ namespace Get_EJDocuments
                                             ref string First_DocumentNumber,
                                             ref string Last_DocumentNumber)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared first. First_DocumentNumber and Last_DocumentNumber are not
             // cleared, so after a failure they may hold old values.
@@ -601,12 +601,12 @@ namespace Get_EJDocuments
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("124_klen_FindRange_ByDateTime", "Option", Option) != 0)
                     return myFP.lastError_Code;
@@ -631,15 +631,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("124_klen_FindRange_ByDateTime", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Any exception becomes -1.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "124_klen_FindRange_ByZReports" with Option, Document_Type and the StartNumber and
@@ -656,19 +656,19 @@ namespace Get_EJDocuments
                                             ref string First_DocumentNumber,
                                             ref string Last_DocumentNumber)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared before the null and connection guards.
             ErrorCode = "";
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("124_klen_FindRange_ByZReports", "Option", Option) != 0)
                     return myFP.lastError_Code;
@@ -693,15 +693,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("124_klen_FindRange_ByZReports", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // The exception is discarded and -1 is returned.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "124_klen_Get_Info" with Option and reads twelve fields about a journal: validity
@@ -725,7 +725,7 @@ namespace Get_EJDocuments
                                             ref string Size_Total,
                                             ref string Size_Used)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared first. The twelve info outputs keep the caller's values until
             // each is read.
@@ -733,12 +733,12 @@ namespace Get_EJDocuments
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("124_klen_Get_Info", "Option", Option) != 0)
                     return myFP.lastError_Code;
@@ -778,15 +778,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("124_klen_Get_Info", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Any exception becomes -1.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "125_klen_Prepare_Document" with Option, Input_DocNumber and Input_DocType. It
@@ -803,19 +803,19 @@ namespace Get_EJDocuments
                                             ref string Document_Type,
                                             ref string ZReport_Number)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared before the guards. The document outputs are not cleared.
             ErrorCode = "";
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("125_klen_Prepare_Document", "Option", Option) != 0)
                     return myFP.lastError_Code;
@@ -841,15 +841,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("125_klen_Prepare_Document", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // The exception is swallowed and -1 is returned.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "125_klen_Prepare_DocumentInRange". The inputs are set in the order Option,
@@ -868,19 +868,19 @@ namespace Get_EJDocuments
                                             ref string Document_Type,
                                             ref string ZReport_Number)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared first, so -1 never shows a stale value.
             ErrorCode = "";
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("125_klen_Prepare_DocumentInRange", "Option", Option) != 0)
                     return myFP.lastError_Code;
@@ -907,15 +907,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("125_klen_Prepare_DocumentInRange", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Any exception becomes -1.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "125_klen_Get_TextRow" with Option and returns one row in fAnswer. Each call reads
@@ -927,16 +927,16 @@ namespace Get_EJDocuments
                                             ref string fAnswer)
         {
             // -1 stands for a null device, a missing connection or an exception.
-            int result__ = -1;
+            int result = -1;
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("125_klen_Get_TextRow", "Option", Option) != 0)
                     return myFP.lastError_Code;
@@ -946,15 +946,15 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("125_klen_Get_TextRow", "fAnswer", ref fAnswer) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // The exception is discarded and -1 is returned.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
         /// <summary>
         /// Sends "125_klen_Print_Document" with Option, Input_DocNumber and Input_DocType, then
@@ -972,19 +972,19 @@ namespace Get_EJDocuments
                                             ref string Document_Type,
                                             ref string ZReport_Number)
         {
-            int result__ = -1;
+            int result = -1;
 
             // ErrorCode is cleared before the guards.
             ErrorCode = "";
 
             //Guard 0: Проверка за валиден запис към устройство
             if (myFP == null)
-                return result__;
+                return result;
 
             try
             {
                 if (!myFP.connected_ToDevice)
-                    return result__;
+                    return result;
 
                 if (myFP.set_InputParam_ByName("125_klen_Print_Document", "Option", Option) != 0)
                     return myFP.lastError_Code;
@@ -1010,16 +1010,16 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("125_klen_Print_Document", "ErrorCode", ref ErrorCode) != 0)
                     return myFP.lastError_Code;
 
-                result__ = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Any exception becomes -1, which can't be told apart from a null or disconnected
                 // device.
-                result__ = -1;
+                result = -1;
             }
 
-            return result__;
+            return result;
         }
     }
 }

@@ -24,21 +24,21 @@ namespace Get_EJDocuments
         {
             // -1 is the result whenever no device call was made or an exception was thrown, so
             // callers cannot tell those cases apart by the return value alone.
-            int e = -1;
+            int result = -1;
             // ErrorCode is cleared before any early return, so a caller never sees a value left
             // over from an earlier call when this one fails before reading the device's ErrorCode.
             ErrorCode = "";
 
             // A null handle returns -1 with every ref output left exactly as the caller passed it
             // in.
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
                 // The connection check sits inside the try, so an exception thrown while reading
                 // connected_ToDevice is also reported as -1.
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Inputs are set before the command runs, and every call repeats the same command
                 // name. Renaming the command in one place but not the others makes that step fail
@@ -66,15 +66,15 @@ namespace Get_EJDocuments
 
                 // On full success the result is whatever lastError_Code holds after the last read.
                 // It is not a fixed constant.
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Any exception, including one from an output read partway through, gives -1.
                 // Outputs already assigned before the exception are not rolled back.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -94,18 +94,18 @@ namespace Get_EJDocuments
             , ref string ItemName
             )
         {
-            int e = -1;
+            int result = -1;
             // Cleared up front for the same reason as in the other item lookups: an early exit
             // must not leave a stale device code.
             ErrorCode = "";
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
                 // A disconnected device returns -1 and no command is sent.
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // This lookup takes only Option and no Target_PLU, so any position it continues
                 // from is not passed in by this method.
@@ -126,14 +126,14 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("107_items_Get_NextItem", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 
                 // The return value comes from the device state after the final read.
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions map to -1, the same code as a null or disconnected handle.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -154,17 +154,17 @@ namespace Get_EJDocuments
             , ref string ItemName
             )
         {
-            int e = -1;
+            int result = -1;
             // ErrorCode is reset before the null check, so even a null handle leaves it empty
             // rather than stale.
             ErrorCode = "";
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option and Target_PLU are both set before execute. A failure on either returns
                 // lastError_Code with no command sent.
@@ -186,15 +186,15 @@ namespace Get_EJDocuments
                 // empty.
                 if (myFP.get_OutputParam_ByName("107_items_Get_FirstSoldItem", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // An exception partway through the reads leaves earlier outputs filled and later
                 // ones unchanged.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -215,16 +215,16 @@ namespace Get_EJDocuments
             , ref string ItemName
             )
         {
-            int e = -1;
+            int result = -1;
             // ErrorCode is reset before anything else so early exits report it empty.
             ErrorCode = "";
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // The two inputs must be set before execute, in this order, under the same command
                 // name.
@@ -244,14 +244,14 @@ namespace Get_EJDocuments
                 // ErrorCode is the final read and is only filled when every item field was read.
                 if (myFP.get_OutputParam_ByName("107_items_Get_LastSoldItem", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions collapse to -1, indistinguishable from a missing connection.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -272,16 +272,16 @@ namespace Get_EJDocuments
             , ref string ItemName
             )
         {
-            int e = -1;
+            int result = -1;
             // ErrorCode is reset first so a failed call cannot return the previous call's code.
             ErrorCode = "";
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Both inputs are sent for this lookup, unlike the Get_NextItem lookup, which
                 // takes no Target_PLU.
@@ -301,14 +301,14 @@ namespace Get_EJDocuments
                 // ErrorCode is read only after all preceding fields succeeded.
                 if (myFP.get_OutputParam_ByName("107_items_Get_NextSoldItem", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Any exception returns -1 and keeps whatever outputs were already assigned.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -322,15 +322,15 @@ namespace Get_EJDocuments
             )
         {
             // This lookup has no ErrorCode output, so the return value is the only failure signal.
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
                 // When disconnected, PLU keeps the caller's value and -1 is returned.
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 if (myFP.set_InputParam_ByName("107_items_Get_FirstNotProgrammedItem", "Option", Option) != 0) return myFP.lastError_Code;
                 if (myFP.set_InputParam_ByName("107_items_Get_FirstNotProgrammedItem", "Target_PLU", Target_PLU) != 0) return myFP.lastError_Code;
@@ -342,14 +342,14 @@ namespace Get_EJDocuments
                 // possibly unchanged.
                 if (myFP.get_OutputParam_ByName("107_items_Get_FirstNotProgrammedItem", "PLU", ref PLU) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions give -1.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -363,14 +363,14 @@ namespace Get_EJDocuments
             )
         {
             // This lookup also has no ErrorCode output. The return value alone reports failure.
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 if (myFP.set_InputParam_ByName("107_items_Get_LastNotProgrammedItem", "Option", Option) != 0) return myFP.lastError_Code;
                 if (myFP.set_InputParam_ByName("107_items_Get_LastNotProgrammedItem", "Target_PLU", Target_PLU) != 0) return myFP.lastError_Code;
@@ -380,14 +380,14 @@ namespace Get_EJDocuments
 
                 if (myFP.get_OutputParam_ByName("107_items_Get_LastNotProgrammedItem", "PLU", ref PLU) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions give -1 with PLU possibly unchanged.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
 
@@ -407,16 +407,16 @@ namespace Get_EJDocuments
             , ref string ErrorCode
             )
         {
-            int e = -1;
+            int result = -1;
             // ErrorCode is cleared before any check so an early exit leaves it empty.
             ErrorCode = "";
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // All eight inputs are set before the command runs. The first one that fails stops
                 // the sequence, and no record is written.
@@ -437,15 +437,15 @@ namespace Get_EJDocuments
                 // stays empty.
                 if (myFP.get_OutputParam_ByName("140_clients_Set_ClientData", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // An exception before execute means no record was sent, but an exception after it
                 // may follow a completed write, and both return -1.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -458,16 +458,16 @@ namespace Get_EJDocuments
             , ref string ErrorCode
             )
         {
-            int e = -1;
+            int result = -1;
             // ErrorCode is reset first so it is empty on any early exit.
             ErrorCode = "";
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option and EIK_Value are set before the delete runs. Either failing prevents the
                 // delete.
@@ -480,15 +480,15 @@ namespace Get_EJDocuments
                 // ErrorCode is read only after a successful delete command.
                 if (myFP.get_OutputParam_ByName("140_clients_Del_ClientData", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // An exception after execute still returns -1 even though the delete may have been
                 // carried out.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -508,14 +508,14 @@ namespace Get_EJDocuments
             )
         {
             // There is no ErrorCode output here. The caller relies on the return value.
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option and EIK_Value select the record and must be set before execute.
                 if (myFP.set_InputParam_ByName("140_clients_Get_ClientData", "Option", Option) != 0) return myFP.lastError_Code;
@@ -533,14 +533,14 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("140_clients_Get_ClientData", "Address_1", ref Address_1) != 0) return myFP.lastError_Code;
                 if (myFP.get_OutputParam_ByName("140_clients_Get_ClientData", "Address_2", ref Address_2) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions give -1 with any already-read fields kept.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -553,16 +553,16 @@ namespace Get_EJDocuments
             , ref string ErrorCode
             )
         {
-            int e = -1;
+            int result = -1;
             // ErrorCode is reset first so an early exit never shows a stale code.
             ErrorCode = "";
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Both inputs must be accepted before the command is executed.
                 if (myFP.set_InputParam_ByName("140_clients_Set_SellerName", "Option", Option) != 0) return myFP.lastError_Code;
@@ -573,14 +573,14 @@ namespace Get_EJDocuments
                 // ErrorCode is read only after a successful execute.
                 if (myFP.get_OutputParam_ByName("140_clients_Set_SellerName", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions give -1.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -593,14 +593,14 @@ namespace Get_EJDocuments
             )
         {
             // This method has no ref outputs, so only the return code comes back to the caller.
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 if (myFP.set_InputParam_ByName("140_clients_Get_SellerName", "Option", Option) != 0) return myFP.lastError_Code;
                 if (myFP.set_InputParam_ByName("140_clients_Get_SellerName", "Seller", Seller) != 0) return myFP.lastError_Code;
@@ -608,14 +608,14 @@ namespace Get_EJDocuments
                 // The result is lastError_Code after execute, whether it succeeded or not.
                 if (myFP.execute_Command_ByName("140_clients_Get_SellerName") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions give -1.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -635,14 +635,14 @@ namespace Get_EJDocuments
         {
             // This read takes no EIK_Value, only Option. There is no ErrorCode output, so the
             // return value signals failure.
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 if (myFP.set_InputParam_ByName("140_clients_Get_FirstClientData", "Option", Option) != 0) return myFP.lastError_Code;
 
@@ -659,14 +659,14 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("140_clients_Get_FirstClientData", "Address_1", ref Address_1) != 0) return myFP.lastError_Code;
                 if (myFP.get_OutputParam_ByName("140_clients_Get_FirstClientData", "Address_2", ref Address_2) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions give -1 with partially filled outputs kept.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -686,14 +686,14 @@ namespace Get_EJDocuments
         {
             // Like the first-record read, this takes only Option, so the record it returns is not
             // chosen by any argument passed here.
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 if (myFP.set_InputParam_ByName("140_clients_Get_NextClientData", "Option", Option) != 0) return myFP.lastError_Code;
 
@@ -709,14 +709,14 @@ namespace Get_EJDocuments
                 if (myFP.get_OutputParam_ByName("140_clients_Get_NextClientData", "Address_1", ref Address_1) != 0) return myFP.lastError_Code;
                 if (myFP.get_OutputParam_ByName("140_clients_Get_NextClientData", "Address_2", ref Address_2) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions give -1.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -728,16 +728,16 @@ namespace Get_EJDocuments
             , ref string ErrorCode
             )
         {
-            int e = -1;
+            int result = -1;
             // ErrorCode is reset first so an early exit leaves it empty.
             ErrorCode = "";
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option is the only input. If it is rejected, the delete command is not sent.
                 if (myFP.set_InputParam_ByName("140_clients_Del_AllClientData", "Option", Option) != 0) return myFP.lastError_Code;
@@ -748,15 +748,15 @@ namespace Get_EJDocuments
                 // ErrorCode is read only after the delete command succeeded.
                 if (myFP.get_OutputParam_ByName("140_clients_Del_AllClientData", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // An exception after execute returns -1 even though the records may already be
                 // deleted.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
 
@@ -770,14 +770,14 @@ namespace Get_EJDocuments
             )
         {
             // Header writes have no ErrorCode output. The return value is the only result.
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Item and Value are set before execute. A rejected input prevents the write.
                 if (myFP.set_InputParam_ByName("043_config_Set_HeaderLine", "Item", Item) != 0) return myFP.lastError_Code;
@@ -786,14 +786,14 @@ namespace Get_EJDocuments
                 // The header line is written only when both inputs were accepted.
                 if (myFP.execute_Command_ByName("043_config_Set_HeaderLine") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
                 // Exceptions give -1.
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -806,14 +806,14 @@ namespace Get_EJDocuments
             )
         {
             // Footer writes follow the same pattern as header writes, with no ErrorCode output.
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Item must be accepted before Value is set, and both before execute.
                 if (myFP.set_InputParam_ByName("043_config_Set_FooterLine", "Item", Item) != 0) return myFP.lastError_Code;
@@ -822,13 +822,13 @@ namespace Get_EJDocuments
                 // The result is lastError_Code after this command.
                 if (myFP.execute_Command_ByName("043_config_Set_FooterLine") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -840,15 +840,15 @@ namespace Get_EJDocuments
             , string Off_On
             )
         {
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
                 // A disconnected device returns -1 and no setting is changed.
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option and Off_On are set in order before execute.
                 if (myFP.set_InputParam_ByName("043_config_Set_AutoFormat", "Option", Option) != 0) return myFP.lastError_Code;
@@ -856,13 +856,13 @@ namespace Get_EJDocuments
 
                 if (myFP.execute_Command_ByName("043_config_Set_AutoFormat") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
 
@@ -875,14 +875,14 @@ namespace Get_EJDocuments
             , string Value
             )
         {
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option and Value are set before the density command is executed.
                 if (myFP.set_InputParam_ByName("043_config_Set_PrintDensity", "Option", Option) != 0) return myFP.lastError_Code;
@@ -890,13 +890,13 @@ namespace Get_EJDocuments
 
                 if (myFP.execute_Command_ByName("043_config_Set_PrintDensity") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -909,15 +909,15 @@ namespace Get_EJDocuments
             , string Rate
             )
         {
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
                 // A disconnected device returns -1 without changing the currency setting.
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option, On and Rate are all set before execute. If any is rejected, the currency
                 // setting is not sent.
@@ -928,13 +928,13 @@ namespace Get_EJDocuments
                 // The command runs only after all three inputs were accepted.
                 if (myFP.execute_Command_ByName("043_config_enable_EUR") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -946,15 +946,15 @@ namespace Get_EJDocuments
             , string Off
             )
         {
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
                 // A disconnected device returns -1 without changing the currency setting.
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option and Off are set before execute. This command takes no Rate, unlike
                 // enable_EUR.
@@ -963,13 +963,13 @@ namespace Get_EJDocuments
 
                 if (myFP.execute_Command_ByName("043_config_disable_EUR") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -982,14 +982,14 @@ namespace Get_EJDocuments
             , string Height
             )
         {
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option, Off_On and Height are set in this order. A failure on any one stops
                 // before execute.
@@ -999,13 +999,13 @@ namespace Get_EJDocuments
 
                 if (myFP.execute_Command_ByName("043_config_Set_PrintLogo") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -1017,14 +1017,14 @@ namespace Get_EJDocuments
             , string Off_On
             )
         {
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option and Off_On must be accepted before the command runs.
                 if (myFP.set_InputParam_ByName("043_config_Set_PrintDepartment", "Option", Option) != 0) return myFP.lastError_Code;
@@ -1032,13 +1032,13 @@ namespace Get_EJDocuments
 
                 if (myFP.execute_Command_ByName("043_config_Set_PrintDepartment") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
-                e = -1;
+                result = -1;
             }
-            return e;
+            return result;
         }
 
         /// <summary>
@@ -1050,14 +1050,14 @@ namespace Get_EJDocuments
             , string Off_On
             )
         {
-            int e = -1;
+            int result = -1;
 
-            if (myFP == null) return e;
+            if (myFP == null) return result;
 
             try
             {
 
-                if (!myFP.connected_ToDevice) return e;
+                if (!myFP.connected_ToDevice) return result;
 
                 // Option and Off_On must be accepted before the command runs.
                 if (myFP.set_InputParam_ByName("043_config_Set_PrintTaxDDS", "Option", Option) != 0) return myFP.lastError_Code;
@@ -1065,15 +1065,15 @@ namespace Get_EJDocuments
 
                 if (myFP.execute_Command_ByName("043_config_Set_PrintTaxDDS") != 0) return myFP.lastError_Code;
 
-                e = myFP.lastError_Code;
+                result = myFP.lastError_Code;
             }
             catch (Exception)
             {
-                e = -1;
+                result = -1;
             }
             // As in every method here, the result is -1 for a null or disconnected handle or an
             // exception, and otherwise lastError_Code.
-            return e;
+            return result;
         }
 
     }

@@ -16,21 +16,21 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_DsblKeyXreport(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              // e starts at -1 so that every path that leaves before the last step reports failure
+              // result starts at -1 so that every path that leaves before the last step reports failure
               // without setting it again.
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               // ErrorCode is preset to "-1" so the caller never keeps a stale value: it stays "-1"
               // on every early return and is overwritten only when the output step runs.
               ErrorCode="-1";
 
               // This check sits outside the try because there is nothing to catch yet; a null
               // object gives -1 without touching the device.
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
                   // Without a connection, nothing is sent and -1 is returned. This is different
                   // from the device-side codes that the later steps return.
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // The three inputs must be set under the same command name that is executed and
                   // read back below. If one string differs, the inputs go to one command and
                   // another is run. VariableName, Index and Value are passed on as given; any
@@ -47,15 +47,15 @@ namespace Get_EJDocuments
 	 
                   // The return value is the library's lastError_Code after a full run, not the
                   // ErrorCode string. Callers that need the device's own verdict must check both.
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
 				// Any exception from the library becomes -1, and its detail is dropped. ErrorCode
 				// may still hold "-1" or whatever the output step wrote before the throw.
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Allows/disallows diagnostic receipts and reports to be performed.
@@ -68,13 +68,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_DsblKeyDiagnostics(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Same five-step sequence as the X-report method. VariableName should be
                   // "DsblKeyDiagnostics" with Index "0", and Value is "allow" or "disallow".
                   if( myFP.set_InputParam_ByName("255_config_Set_DsblKeyDiagnostics" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -83,13 +83,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_DsblKeyDiagnostics") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_DsblKeyDiagnostics" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Allows/disallows FM reports to be performed.
@@ -102,13 +102,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_DsblKeyFmReports(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Same sequence. Value is "allow" or "disallow" and is sent without being
                   // checked here, so any other spelling is left to the device to reject.
                   if( myFP.set_InputParam_ByName("255_config_Set_DsblKeyFmReports" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -117,13 +117,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_DsblKeyFmReports") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_DsblKeyFmReports" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Allows/disallows journal reports to be performed.
@@ -136,13 +136,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_DsblKeyJournal(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Same sequence for the journal-report key. Index should be "0".
                   if( myFP.set_InputParam_ByName("255_config_Set_DsblKeyJournal" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
              if( myFP.set_InputParam_ByName("255_config_Set_DsblKeyJournal" , "Index", Index) != 0) return myFP.lastError_Code; 
@@ -150,13 +150,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_DsblKeyJournal") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_DsblKeyJournal" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Allows/disallows changing the date / time by the operator.
@@ -169,13 +169,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_DsblKeyDateTime(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Same sequence. This key controls only whether the operator may change the date
                   // and time; it does not set them.
                   if( myFP.set_InputParam_ByName("255_config_Set_DsblKeyDateTime" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -184,13 +184,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_DsblKeyDateTime") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_DsblKeyDateTime" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Allows/disallows receipt finalizing by the operator.
@@ -203,13 +203,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_DsblKeyCloseReceipt(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Same sequence. Disallowing this key blocks payments and receipt closing at the
                   // operator's keyboard.
                   if( myFP.set_InputParam_ByName("255_config_Set_DsblKeyCloseReceipt" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -218,13 +218,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_DsblKeyCloseReceipt") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_DsblKeyCloseReceipt" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Allows/disallows cancellation of receipts by the operator.
@@ -237,13 +237,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_DsblKeyCancelReceipt(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Same sequence for the receipt-cancel key. Value is "allow" or "disallow".
                   if( myFP.set_InputParam_ByName("255_config_Set_DsblKeyCancelReceipt" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
              if( myFP.set_InputParam_ByName("255_config_Set_DsblKeyCancelReceipt" , "Index", Index) != 0) return myFP.lastError_Code; 
@@ -251,13 +251,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_DsblKeyCancelReceipt") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_DsblKeyCancelReceipt" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets Modem Model.
@@ -270,13 +270,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_ModemModel(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Value must be a name from the device's modem list, at most 40 characters.
                   // Length and membership are not checked here.
                   if( myFP.set_InputParam_ByName("255_config_Set_ModemModel" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -285,13 +285,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_ModemModel") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_ModemModel" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets PIN for accessing the SIM card.
@@ -304,13 +304,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_SimPin(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // The SIM PIN is at most 4 characters and is sent as given. A wrong PIN is
                   // reported only through the device's answer.
                   if( myFP.set_InputParam_ByName("255_config_Set_SimPin" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -319,13 +319,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_SimPin") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_SimPin" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Set MAC address of the printer. A restart is required for command to take effect.
@@ -338,13 +338,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_LanMAC(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // The MAC address uses dash-separated hex pairs. A change takes effect only
                   // after the printer restarts, so a success code here does not mean the new
                   // address is active.
@@ -354,13 +354,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_LanMAC") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_LanMAC" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Enable/Disable DHCP. A restart is required for command to take effect.
@@ -374,13 +374,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_DHCPenable(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Value is "0" to disable and "1" to enable. Like the other network settings, it
                   // applies only after a restart.
                   if( myFP.set_InputParam_ByName("255_config_Set_DHCPenable" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -389,13 +389,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_DHCPenable") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_DHCPenable" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Set IP address of the printer. A restart is required for command to take effect.
@@ -408,13 +408,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_LAN_IP(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Dotted IPv4 text is sent unparsed. A restart is needed, and while DHCP is
                   // enabled the static address may not be the one in use.
                   if( myFP.set_InputParam_ByName("255_config_Set_LAN_IP" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -423,13 +423,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_LAN_IP") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_LAN_IP" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Set Network Mask for the printer. A restart is required for command to take effect.
@@ -442,13 +442,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_LAN_NetMask(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // The net mask is dotted IPv4 text and applies after a restart. It should agree
                   // with the address set for LAN_IP.
                   if( myFP.set_InputParam_ByName("255_config_Set_LAN_NetMask" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -457,13 +457,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_LAN_NetMask") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_LAN_NetMask" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Set Gateway for the printer. A restart is required for command to take effect.
@@ -476,13 +476,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_LAN_Gateway(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // The gateway is dotted IPv4 text and applies after a restart.
                   if( myFP.set_InputParam_ByName("255_config_Set_LAN_Gateway" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
              if( myFP.set_InputParam_ByName("255_config_Set_LAN_Gateway" , "Index", Index) != 0) return myFP.lastError_Code; 
@@ -490,13 +490,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_LAN_Gateway") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_LAN_Gateway" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Set DNS1 for the printer. A restart is required for command to take effect.
@@ -509,13 +509,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_LAN_PriDNS(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // The primary DNS is dotted IPv4 text and applies after a restart.
                   if( myFP.set_InputParam_ByName("255_config_Set_LAN_PriDNS" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
              if( myFP.set_InputParam_ByName("255_config_Set_LAN_PriDNS" , "Index", Index) != 0) return myFP.lastError_Code; 
@@ -523,13 +523,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_LAN_PriDNS") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_LAN_PriDNS" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Set DNS2 for the printer. A restart is required for command to take effect.
@@ -542,13 +542,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_LAN_SecDNS(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // The secondary DNS is dotted IPv4 text and applies after a restart.
                   if( myFP.set_InputParam_ByName("255_config_Set_LAN_SecDNS" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
              if( myFP.set_InputParam_ByName("255_config_Set_LAN_SecDNS" , "Index", Index) != 0) return myFP.lastError_Code; 
@@ -556,13 +556,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_LAN_SecDNS") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_LAN_SecDNS" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets the LAN port for incoming connections through which the CD can send commands. A restart is required for command to take effect.
@@ -575,13 +575,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_LANport_fpCommands(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // This is the port on which the device accepts commands over the LAN. After a
                   // restart, a client connecting over the network must use the new port, or it
                   // will lose contact.
@@ -591,13 +591,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_LANport_fpCommands") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_LANport_fpCommands" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Set name for item group.
@@ -610,13 +610,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_ItemGroups_name(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Index selects the group, from 1 to 99. The name is at most 40 characters in
                   // the encoding the device expects, and this method converts nothing.
                   if( myFP.set_InputParam_ByName("255_config_Set_ItemGroups_name" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -625,13 +625,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_ItemGroups_name") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_ItemGroups_name" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets the price per department.
@@ -644,13 +644,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_Dept_price(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Index is the department number, from 1 to 15. The price text is passed
                   // unchanged, so its number format is whatever the device accepts.
                   if( myFP.set_InputParam_ByName("255_config_Set_Dept_price" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -659,13 +659,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_Dept_price") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_Dept_price" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets the department name (ANSI is recommended).
@@ -678,13 +678,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_Dept_name(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Index is the department number, from 1 to 15. The name text is passed
                   // unchanged, without any conversion.
                   if( myFP.set_InputParam_ByName("255_config_Set_Dept_name" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -693,13 +693,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_Dept_name") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_Dept_name" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets the mode of behavior of the printer when the total amount is less than zero.
@@ -717,13 +717,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_DHL_Algo(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Value 0 to 3 selects how a receipt with a negative total is handled, and a
                   // wider range up to 31 is also accepted. Deposit and withdrawal receipts are
                   // configured through DHL_EOG_Algo instead.
@@ -733,13 +733,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_DHL_Algo") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_DHL_Algo" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets validity of the EIK checking
@@ -752,13 +752,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_EIK_validation(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Index must be "1" here, not "0" as for most settings.
                   if( myFP.set_InputParam_ByName("255_config_Set_EIK_validation" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
              if( myFP.set_InputParam_ByName("255_config_Set_EIK_validation" , "Index", Index) != 0) return myFP.lastError_Code; 
@@ -766,13 +766,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_EIK_validation") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_EIK_validation" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets validity of the EGN checking
@@ -785,13 +785,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_EGN_validation(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Index must be "2" here, which distinguishes it from the EIK setting.
                   if( myFP.set_InputParam_ByName("255_config_Set_EGN_validation" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
              if( myFP.set_InputParam_ByName("255_config_Set_EGN_validation" , "Index", Index) != 0) return myFP.lastError_Code; 
@@ -799,13 +799,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_EGN_validation") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_EGN_validation" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets if item bonuses are to be printe
@@ -819,13 +819,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_Bonuses(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Value is "0" for off and "1" to print bonuses per item.
                   if( myFP.set_InputParam_ByName("255_config_Set_Bonuses" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
              if( myFP.set_InputParam_ByName("255_config_Set_Bonuses" , "Index", Index) != 0) return myFP.lastError_Code; 
@@ -833,13 +833,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_Bonuses") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_Bonuses" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Sets the additional text which is printed to VAT free trasactions
@@ -852,13 +852,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_TextReducedVAT(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // The text is at most 40 characters. Longer input is left to the device to
                   // reject.
                   if( myFP.set_InputParam_ByName("255_config_Set_TextReducedVAT" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -867,13 +867,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_TextReducedVAT") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_TextReducedVAT" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
         /// <summary>
         /// Set. Set the tax letter printed in the document
@@ -886,13 +886,13 @@ namespace Get_EJDocuments
         /// <returns>-1 in case of fiscalPrinter error. In this case the lastError_Code and lastError_Description properties could be check for more details. If opertation is successful, returns 0.</returns>
         public  static int execute_255_config_Set_TAXlabel(FP3530.CFD_BGR myFP, string VariableName, string Index, string Value, ref string ErrorCode)
         {
-              int e = -1; // means that error has occurred
+              int result = -1; // means that error has occurred
               ErrorCode="-1";
 
-              if (myFP == null) return e; //CFD object isn't created
+              if (myFP == null) return result; //CFD object isn't created
               try
               {
-                  if (!myFP.connected_ToDevice) return e;  // no connection with the device
+                  if (!myFP.connected_ToDevice) return result;  // no connection with the device
                   // Index is the document number in the device database, from 1 to 255. Value is a
                   // tax group number, not the letter itself.
                   if( myFP.set_InputParam_ByName("255_config_Set_TAXlabel" , "VariableName", VariableName) != 0) return myFP.lastError_Code; 
@@ -901,13 +901,13 @@ namespace Get_EJDocuments
              if( myFP.execute_Command_ByName("255_config_Set_TAXlabel") != 0) return myFP.lastError_Code; 
              if( myFP.get_OutputParam_ByName("255_config_Set_TAXlabel" , "ErrorCode" , ref ErrorCode) != 0) return myFP.lastError_Code; 
 	 
-                  e=myFP.lastError_Code;
+                  result=myFP.lastError_Code;
               }
               catch (System.Exception)
               {
-				e=-1;
+				result=-1;
               }
-              return e;
+              return result;
         }
     }
 }
