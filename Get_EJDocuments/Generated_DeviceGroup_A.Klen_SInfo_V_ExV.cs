@@ -27,32 +27,32 @@ namespace Get_EJDocuments
                 // The input must be set before execute_Command_ByName runs. The command name
                 // string must match the one used in the execute and read calls, or the input
                 // belongs to a different command.
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_Y_GetNext", "Option", Option) != 0) return (int)myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_Y_GetNext", "Option", Option) != 0) return myFP.lastError_Code;
                 // A non-zero result stops the method here, and lastError_Code is returned as the
                 // result. No DataField is read after a failed execute, so all seventeen keep the
                 // caller's values.
-                if (myFP.execute_Command_ByName("119_klen_SInfo_Y_GetNext") != 0) return (int)myFP.lastError_Code;
+                if (myFP.execute_Command_ByName("119_klen_SInfo_Y_GetNext") != 0) return myFP.lastError_Code;
                 // The fields are read in order from 01 to 17, and each one is written as soon as
                 // it is read. If a later read fails, the earlier fields already hold device data
                 // and the rest keep the caller's values. For example, a failure on DataField_05
                 // leaves 01 to 04 filled and 05 to 17 untouched.
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_01", ref DataField_01) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_02", ref DataField_02) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_03", ref DataField_03) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_04", ref DataField_04) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_05", ref DataField_05) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_06", ref DataField_06) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_07", ref DataField_07) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_08", ref DataField_08) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_09", ref DataField_09) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_10", ref DataField_10) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_11", ref DataField_11) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_12", ref DataField_12) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_13", ref DataField_13) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_14", ref DataField_14) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_15", ref DataField_15) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_16", ref DataField_16) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_17", ref DataField_17) != 0) return (int)myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_01", ref DataField_01) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_02", ref DataField_02) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_03", ref DataField_03) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_04", ref DataField_04) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_05", ref DataField_05) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_06", ref DataField_06) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_07", ref DataField_07) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_08", ref DataField_08) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_09", ref DataField_09) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_10", ref DataField_10) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_11", ref DataField_11) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_12", ref DataField_12) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_13", ref DataField_13) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_14", ref DataField_14) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_15", ref DataField_15) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_16", ref DataField_16) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_Y_GetNext", "DataField_17", ref DataField_17) != 0) return myFP.lastError_Code;
 
                 // This line is reached only after every step has returned 0. The result is
                 // whatever lastError_Code holds now, not a fixed 0.
@@ -89,14 +89,14 @@ namespace Get_EJDocuments
                 if (myFP.connected_ToDevice == false) return err_Code;
                 // Option is set before StartNumber. Both inputs must be set before the execute
                 // call below.
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumber", "Option", Option) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumber", "StartNumber", StartNumber) != 0) return (int)myFP.lastError_Code;
-                if (myFP.execute_Command_ByName("119_klen_SInfo_V_ByNumber") != 0) return (int)myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumber", "Option", Option) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumber", "StartNumber", StartNumber) != 0) return myFP.lastError_Code;
+                if (myFP.execute_Command_ByName("119_klen_SInfo_V_ByNumber") != 0) return myFP.lastError_Code;
                 // DataField_01 is read before ErrorCode. If this read fails, ErrorCode keeps the
                 // "" set above rather than any device value.
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumber", "DataField_01", ref DataField_01) != 0) return (int)myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumber", "DataField_01", ref DataField_01) != 0) return myFP.lastError_Code;
                 // ErrorCode is filled only when DataField_01 was read successfully.
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumber", "ErrorCode", ref ErrorCode) != 0) return (int)myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumber", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 
                 // ErrorCode is a text output of the command and is not compared here. The returned
                 // value is always lastError_Code, even when ErrorCode holds something non-empty.
@@ -126,29 +126,29 @@ namespace Get_EJDocuments
                 if (myFP.connected_ToDevice == false) return err_Code;
                 // The inputs are set in the order Option, StartNumber, EndNumber. The first input
                 // that fails stops the method, so the later ones are not sent.
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "Option", Option) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "StartNumber", StartNumber) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "EndNumber", EndNumber) != 0) return (int)myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "Option", Option) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "StartNumber", StartNumber) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "EndNumber", EndNumber) != 0) return myFP.lastError_Code;
                 // After the command runs, the seventeen fields are read with the same
                 // stop-on-first-failure rule as the other helpers.
-                if (myFP.execute_Command_ByName("119_klen_SInfo_V_ByNumbersRange") != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_01", ref DataField_01) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_02", ref DataField_02) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_03", ref DataField_03) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_04", ref DataField_04) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_05", ref DataField_05) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_06", ref DataField_06) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_07", ref DataField_07) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_08", ref DataField_08) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_09", ref DataField_09) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_10", ref DataField_10) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_11", ref DataField_11) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_12", ref DataField_12) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_13", ref DataField_13) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_14", ref DataField_14) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_15", ref DataField_15) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_16", ref DataField_16) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_17", ref DataField_17) != 0) return (int)myFP.lastError_Code;
+                if (myFP.execute_Command_ByName("119_klen_SInfo_V_ByNumbersRange") != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_01", ref DataField_01) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_02", ref DataField_02) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_03", ref DataField_03) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_04", ref DataField_04) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_05", ref DataField_05) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_06", ref DataField_06) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_07", ref DataField_07) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_08", ref DataField_08) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_09", ref DataField_09) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_10", ref DataField_10) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_11", ref DataField_11) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_12", ref DataField_12) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_13", ref DataField_13) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_14", ref DataField_14) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_15", ref DataField_15) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_16", ref DataField_16) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByNumbersRange", "DataField_17", ref DataField_17) != 0) return myFP.lastError_Code;
 
                 // This line is reached only when all seventeen reads returned 0.
                 err_Code = myFP.lastError_Code; 
@@ -177,29 +177,29 @@ namespace Get_EJDocuments
                 if (myFP.connected_ToDevice == false) return err_Code;
                 // Four inputs are set in a fixed order before the execute call. A failure on any
                 // one of them returns its error code and sends none of the later inputs.
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "Option", Option) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "Option_D", Option_D) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "From_DateTime", From_DateTime) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "To_DateTime", To_DateTime) != 0) return (int)myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "Option", Option) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "Option_D", Option_D) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "From_DateTime", From_DateTime) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_ByDateRange", "To_DateTime", To_DateTime) != 0) return myFP.lastError_Code;
                 // The command runs only if all four inputs were accepted.
-                if (myFP.execute_Command_ByName("119_klen_SInfo_V_ByDateRange") != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_01", ref DataField_01) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_02", ref DataField_02) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_03", ref DataField_03) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_04", ref DataField_04) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_05", ref DataField_05) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_06", ref DataField_06) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_07", ref DataField_07) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_08", ref DataField_08) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_09", ref DataField_09) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_10", ref DataField_10) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_11", ref DataField_11) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_12", ref DataField_12) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_13", ref DataField_13) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_14", ref DataField_14) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_15", ref DataField_15) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_16", ref DataField_16) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_17", ref DataField_17) != 0) return (int)myFP.lastError_Code;
+                if (myFP.execute_Command_ByName("119_klen_SInfo_V_ByDateRange") != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_01", ref DataField_01) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_02", ref DataField_02) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_03", ref DataField_03) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_04", ref DataField_04) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_05", ref DataField_05) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_06", ref DataField_06) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_07", ref DataField_07) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_08", ref DataField_08) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_09", ref DataField_09) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_10", ref DataField_10) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_11", ref DataField_11) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_12", ref DataField_12) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_13", ref DataField_13) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_14", ref DataField_14) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_15", ref DataField_15) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_16", ref DataField_16) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_ByDateRange", "DataField_17", ref DataField_17) != 0) return myFP.lastError_Code;
 
                 // This line is reached only when all seventeen reads returned 0.
                 err_Code = myFP.lastError_Code; 
@@ -227,25 +227,25 @@ namespace Get_EJDocuments
             {
                 if (myFP.connected_ToDevice == false) return err_Code;
                 // Option is the only input for this query.
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_GetNext", "Option", Option) != 0) return (int)myFP.lastError_Code;
-                if (myFP.execute_Command_ByName("119_klen_SInfo_V_GetNext") != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_01", ref DataField_01) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_02", ref DataField_02) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_03", ref DataField_03) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_04", ref DataField_04) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_05", ref DataField_05) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_06", ref DataField_06) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_07", ref DataField_07) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_08", ref DataField_08) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_09", ref DataField_09) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_10", ref DataField_10) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_11", ref DataField_11) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_12", ref DataField_12) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_13", ref DataField_13) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_14", ref DataField_14) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_15", ref DataField_15) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_16", ref DataField_16) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_17", ref DataField_17) != 0) return (int)myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_V_GetNext", "Option", Option) != 0) return myFP.lastError_Code;
+                if (myFP.execute_Command_ByName("119_klen_SInfo_V_GetNext") != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_01", ref DataField_01) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_02", ref DataField_02) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_03", ref DataField_03) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_04", ref DataField_04) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_05", ref DataField_05) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_06", ref DataField_06) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_07", ref DataField_07) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_08", ref DataField_08) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_09", ref DataField_09) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_10", ref DataField_10) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_11", ref DataField_11) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_12", ref DataField_12) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_13", ref DataField_13) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_14", ref DataField_14) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_15", ref DataField_15) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_16", ref DataField_16) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_V_GetNext", "DataField_17", ref DataField_17) != 0) return myFP.lastError_Code;
 
                 // This line is reached only when all seventeen reads returned 0.
                 err_Code = myFP.lastError_Code; 
@@ -274,27 +274,27 @@ namespace Get_EJDocuments
                 if (myFP.connected_ToDevice == false) return err_Code;
                 // The inputs are set in the order Option, ExOption, StartNumber. Each one must
                 // succeed before the next is sent.
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumber", "Option", Option) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumber", "ExOption", ExOption) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumber", "StartNumber", StartNumber) != 0) return (int)myFP.lastError_Code;
-                if (myFP.execute_Command_ByName("119_klen_SInfo_ExV_ByNumber") != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_01", ref DataField_01) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_02", ref DataField_02) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_03", ref DataField_03) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_04", ref DataField_04) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_05", ref DataField_05) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_06", ref DataField_06) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_07", ref DataField_07) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_08", ref DataField_08) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_09", ref DataField_09) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_10", ref DataField_10) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_11", ref DataField_11) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_12", ref DataField_12) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_13", ref DataField_13) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_14", ref DataField_14) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_15", ref DataField_15) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_16", ref DataField_16) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_17", ref DataField_17) != 0) return (int)myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumber", "Option", Option) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumber", "ExOption", ExOption) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumber", "StartNumber", StartNumber) != 0) return myFP.lastError_Code;
+                if (myFP.execute_Command_ByName("119_klen_SInfo_ExV_ByNumber") != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_01", ref DataField_01) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_02", ref DataField_02) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_03", ref DataField_03) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_04", ref DataField_04) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_05", ref DataField_05) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_06", ref DataField_06) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_07", ref DataField_07) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_08", ref DataField_08) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_09", ref DataField_09) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_10", ref DataField_10) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_11", ref DataField_11) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_12", ref DataField_12) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_13", ref DataField_13) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_14", ref DataField_14) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_15", ref DataField_15) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_16", ref DataField_16) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumber", "DataField_17", ref DataField_17) != 0) return myFP.lastError_Code;
 
                 // This line is reached only when all seventeen reads returned 0.
                 err_Code = myFP.lastError_Code; 
@@ -320,29 +320,29 @@ namespace Get_EJDocuments
             try
             {
                 if (myFP.connected_ToDevice == false) return err_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "Option", Option) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "ExOption", ExOption) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "StartNumber", StartNumber) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "EndNumber", EndNumber) != 0) return (int)myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "Option", Option) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "ExOption", ExOption) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "StartNumber", StartNumber) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "EndNumber", EndNumber) != 0) return myFP.lastError_Code;
                 // The command runs only after all four inputs were accepted.
-                if (myFP.execute_Command_ByName("119_klen_SInfo_ExV_ByNumbersRange") != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_01", ref DataField_01) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_02", ref DataField_02) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_03", ref DataField_03) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_04", ref DataField_04) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_05", ref DataField_05) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_06", ref DataField_06) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_07", ref DataField_07) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_08", ref DataField_08) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_09", ref DataField_09) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_10", ref DataField_10) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_11", ref DataField_11) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_12", ref DataField_12) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_13", ref DataField_13) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_14", ref DataField_14) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_15", ref DataField_15) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_16", ref DataField_16) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_17", ref DataField_17) != 0) return (int)myFP.lastError_Code;
+                if (myFP.execute_Command_ByName("119_klen_SInfo_ExV_ByNumbersRange") != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_01", ref DataField_01) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_02", ref DataField_02) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_03", ref DataField_03) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_04", ref DataField_04) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_05", ref DataField_05) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_06", ref DataField_06) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_07", ref DataField_07) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_08", ref DataField_08) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_09", ref DataField_09) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_10", ref DataField_10) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_11", ref DataField_11) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_12", ref DataField_12) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_13", ref DataField_13) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_14", ref DataField_14) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_15", ref DataField_15) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_16", ref DataField_16) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByNumbersRange", "DataField_17", ref DataField_17) != 0) return myFP.lastError_Code;
 
                 // This line is reached only when all seventeen reads returned 0.
                 err_Code = myFP.lastError_Code; 
@@ -371,30 +371,30 @@ namespace Get_EJDocuments
                 if (myFP.connected_ToDevice == false) return err_Code;
                 // The five inputs are sent in the order Option, ExOption, Option_D, From_DateTime,
                 // To_DateTime. The first one that fails stops the sequence.
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "Option", Option) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "ExOption", ExOption) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "Option_D", Option_D) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "From_DateTime", From_DateTime) != 0) return (int)myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "To_DateTime", To_DateTime) != 0) return (int)myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "Option", Option) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "ExOption", ExOption) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "Option_D", Option_D) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "From_DateTime", From_DateTime) != 0) return myFP.lastError_Code;
+                if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "To_DateTime", To_DateTime) != 0) return myFP.lastError_Code;
                 // The command runs only after all five inputs were accepted.
-                if (myFP.execute_Command_ByName("119_klen_SInfo_ExV_ByDateRange") != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_01", ref DataField_01) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_02", ref DataField_02) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_03", ref DataField_03) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_04", ref DataField_04) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_05", ref DataField_05) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_06", ref DataField_06) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_07", ref DataField_07) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_08", ref DataField_08) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_09", ref DataField_09) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_10", ref DataField_10) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_11", ref DataField_11) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_12", ref DataField_12) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_13", ref DataField_13) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_14", ref DataField_14) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_15", ref DataField_15) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_16", ref DataField_16) != 0) return (int)myFP.lastError_Code;
-                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_17", ref DataField_17) != 0) return (int)myFP.lastError_Code;
+                if (myFP.execute_Command_ByName("119_klen_SInfo_ExV_ByDateRange") != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_01", ref DataField_01) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_02", ref DataField_02) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_03", ref DataField_03) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_04", ref DataField_04) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_05", ref DataField_05) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_06", ref DataField_06) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_07", ref DataField_07) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_08", ref DataField_08) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_09", ref DataField_09) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_10", ref DataField_10) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_11", ref DataField_11) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_12", ref DataField_12) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_13", ref DataField_13) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_14", ref DataField_14) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_15", ref DataField_15) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_16", ref DataField_16) != 0) return myFP.lastError_Code;
+                if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_ByDateRange", "DataField_17", ref DataField_17) != 0) return myFP.lastError_Code;
 
                 // This line is reached only when all seventeen reads returned 0.
                 err_Code = myFP.lastError_Code; 

@@ -54,7 +54,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("049_receipt_DSale_TextRow2CBySum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -65,7 +65,7 @@ namespace Get_EJDocuments
             }
             // This is lastError_Code after a successful run, a setter's or the command's
             // lastError_Code after a failure, or -1 when the device was never reached.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -108,7 +108,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("049_receipt_DSale_CBySumWText") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -118,7 +118,7 @@ namespace Get_EJDocuments
             }
             // The cast is redundant because the value is already an int. The result is -1 or the
             // device object's lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -171,7 +171,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("049_receipt_DSale_UnCBySum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -182,7 +182,7 @@ namespace Get_EJDocuments
             }
             // Returns -1 only for the three local failure paths. Every other path returns
             // lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -231,7 +231,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("049_receipt_DSale_TextRow1UnCBySum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -240,7 +240,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or the device object's lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -289,7 +289,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("049_receipt_DSale_TextRow2UnCBySum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -299,7 +299,7 @@ namespace Get_EJDocuments
             }
             // The caller cannot tell a -1 from the local checks apart from a device code of -1, if
             // the device object ever reports one.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -344,7 +344,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("049_receipt_DSale_UnCBySumWText") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -353,7 +353,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -394,7 +394,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplaySale") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -403,7 +403,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or the device object's lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -447,7 +447,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplaySale_Un") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -456,7 +456,7 @@ namespace Get_EJDocuments
                 }
             }
             // Returns -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -500,7 +500,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplaySale_CByPercent") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -509,7 +509,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or the device object's lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -557,7 +557,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplaySale_UnCByPercent") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -566,7 +566,7 @@ namespace Get_EJDocuments
                 }
             }
             // Returns -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -611,7 +611,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplaySale_CBySum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -620,7 +620,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -667,7 +667,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplaySale_UnCBySum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -676,7 +676,7 @@ namespace Get_EJDocuments
                 }
             }
             // Returns -1 or the device object's lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -712,7 +712,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplaySale_Minimum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -721,7 +721,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -762,7 +762,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplayDSale") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -771,7 +771,7 @@ namespace Get_EJDocuments
                 }
             }
             // Returns -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -814,7 +814,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplayDSale_Un") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -823,7 +823,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -867,7 +867,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplayDSale_CByPercent") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -876,7 +876,7 @@ namespace Get_EJDocuments
                 }
             }
             // Returns -1 or the device object's lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -923,7 +923,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplayDSale_UnCByPercent") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -932,7 +932,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -976,7 +976,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplayDSale_CBySum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -985,7 +985,7 @@ namespace Get_EJDocuments
                 }
             }
             // Returns -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -1032,7 +1032,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplayDSale_UnCBySum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -1041,7 +1041,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of its possible range the command is not executed.</summary>
@@ -1076,7 +1076,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("052_receipt_DisplayDSale_Minimum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -1085,7 +1085,7 @@ namespace Get_EJDocuments
                 }
             }
             // Returns -1 or the device object's lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -1117,7 +1117,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("058_receipt_PLU_Sale") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -1126,7 +1126,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -1161,7 +1161,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("058_receipt_PLUSale_CByPercent") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -1170,7 +1170,7 @@ namespace Get_EJDocuments
                 }
             }
             // Returns -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -1205,7 +1205,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("058_receipt_PLUSale_CBySum") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -1214,7 +1214,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or the device object's lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
 
         /// <summary>If any argument is out of it's possible range the command is not executed.</summary>
@@ -1249,7 +1249,7 @@ namespace Get_EJDocuments
                     if(myFP.execute_Command_ByName("058_receipt_PLUSale_Un") != 0)
                         return myFP.lastError_Code;
                     // OUTPUT parameters
-                    COMMAND_RESULT = (int)myFP.lastError_Code;
+                    COMMAND_RESULT = myFP.lastError_Code;
                 }
                 catch(Exception ex)
                 {
@@ -1258,7 +1258,7 @@ namespace Get_EJDocuments
                 }
             }
             // The result is -1 or lastError_Code.
-            return (int)COMMAND_RESULT;
+            return COMMAND_RESULT;
         }
     }
 }

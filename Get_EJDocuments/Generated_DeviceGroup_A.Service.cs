@@ -26,27 +26,27 @@ namespace Get_EJDocuments
 					if (!myFP.connected_ToDevice) return return_Value;
 					// Input parameters must be set before execute_Command_ByName, because the
 					// command is sent with the values stored at that moment.
-					if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_GetNext", "Option", Option) != (int)0) return myFP.lastError_Code;
-					if (myFP.execute_Command_ByName("119_klen_SInfo_ExV_GetNext") != (int)0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("119_klen_SInfo_ExV_GetNext", "Option", Option) != 0) return myFP.lastError_Code;
+					if (myFP.execute_Command_ByName("119_klen_SInfo_ExV_GetNext") != 0) return myFP.lastError_Code;
 					// Output parameters exist only after the command has run; reading them earlier
 					// would return values from a previous call or fail.
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_01", ref DataField_01) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_02", ref DataField_02) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_03", ref DataField_03) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_04", ref DataField_04) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_05", ref DataField_05) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_06", ref DataField_06) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_07", ref DataField_07) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_08", ref DataField_08) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_09", ref DataField_09) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_10", ref DataField_10) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_11", ref DataField_11) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_12", ref DataField_12) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_13", ref DataField_13) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_14", ref DataField_14) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_15", ref DataField_15) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_16", ref DataField_16) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_17", ref DataField_17) != (int)0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_01", ref DataField_01) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_02", ref DataField_02) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_03", ref DataField_03) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_04", ref DataField_04) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_05", ref DataField_05) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_06", ref DataField_06) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_07", ref DataField_07) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_08", ref DataField_08) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_09", ref DataField_09) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_10", ref DataField_10) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_11", ref DataField_11) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_12", ref DataField_12) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_13", ref DataField_13) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_14", ref DataField_14) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_15", ref DataField_15) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_16", ref DataField_16) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("119_klen_SInfo_ExV_GetNext", "DataField_17", ref DataField_17) != 0) return myFP.lastError_Code;
 					// On full success this is lastError_Code, not a literal 0, so callers compare
 					// it to the device's own success code.
 					return_Value = myFP.lastError_Code;
@@ -68,8 +68,8 @@ namespace Get_EJDocuments
 				try
 				{
 					if (!myFP.connected_ToDevice) return return_Value;
-					if (myFP.set_InputParam_ByName("080_other_Sound_Signal", "SoundData", SoundData) != (int)0) return myFP.lastError_Code;
-					if (myFP.execute_Command_ByName("080_other_Sound_Signal") != (int)0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("080_other_Sound_Signal", "SoundData", SoundData) != 0) return myFP.lastError_Code;
+					if (myFP.execute_Command_ByName("080_other_Sound_Signal") != 0) return myFP.lastError_Code;
 					return_Value = myFP.lastError_Code;
 				}
 				catch (Exception) { return_Value = -1; }
@@ -94,9 +94,9 @@ namespace Get_EJDocuments
 				try
 				{
 					if (!myFP.connected_ToDevice) return return_Value;
-					if (myFP.set_InputParam_ByName("072_service_Fiscalization", "SerialNumber", SerialNumber) != (int)0) return myFP.lastError_Code;
-					if (myFP.execute_Command_ByName("072_service_Fiscalization") != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("072_service_Fiscalization", "ErrorCode", ref ErrorCode) != (int)0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("072_service_Fiscalization", "SerialNumber", SerialNumber) != 0) return myFP.lastError_Code;
+					if (myFP.execute_Command_ByName("072_service_Fiscalization") != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("072_service_Fiscalization", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 					return_Value = myFP.lastError_Code;
 				}
 				catch (Exception) { return_Value = -1; }
@@ -120,19 +120,19 @@ namespace Get_EJDocuments
 					if (!myFP.connected_ToDevice) return return_Value;
 					// "Mutiplier" is the parameter name the driver expects; changing the spelling
 					// here would make the lookup by name fail.
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "Mutiplier", Mutiplier) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "Decimals", Decimals) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "CurrencyName", CurrencyName) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "EnabledMask", EnabledMask) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxA", TaxA) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxB", TaxB) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxC", TaxC) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxD", TaxD) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxE", TaxE) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxF", TaxF) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxG", TaxG) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxH", TaxH) != (int)0) return myFP.lastError_Code;
-					if (myFP.execute_Command_ByName("083_service_Set_DecimalsAndTaxRates") != (int)0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "Mutiplier", Mutiplier) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "Decimals", Decimals) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "CurrencyName", CurrencyName) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "EnabledMask", EnabledMask) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxA", TaxA) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxB", TaxB) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxC", TaxC) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxD", TaxD) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxE", TaxE) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxF", TaxF) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxG", TaxG) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("083_service_Set_DecimalsAndTaxRates", "TaxH", TaxH) != 0) return myFP.lastError_Code;
+					if (myFP.execute_Command_ByName("083_service_Set_DecimalsAndTaxRates") != 0) return myFP.lastError_Code;
 					return_Value = myFP.lastError_Code;
 				}
 				catch (Exception) { return_Value = -1; }
@@ -154,10 +154,10 @@ namespace Get_EJDocuments
 				try
 				{
 					if (!myFP.connected_ToDevice) return return_Value;
-					if (myFP.set_InputParam_ByName("089_service_Set_ProductionTestArea", "Option", Option) != (int)0) return myFP.lastError_Code;
-					if (myFP.execute_Command_ByName("089_service_Set_ProductionTestArea") != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("089_service_Set_ProductionTestArea", "FreeRecords", ref FreeRecords) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("089_service_Set_ProductionTestArea", "ErrorCode", ref ErrorCode) != (int)0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("089_service_Set_ProductionTestArea", "Option", Option) != 0) return myFP.lastError_Code;
+					if (myFP.execute_Command_ByName("089_service_Set_ProductionTestArea") != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("089_service_Set_ProductionTestArea", "FreeRecords", ref FreeRecords) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("089_service_Set_ProductionTestArea", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 					return_Value = myFP.lastError_Code;
 				}
 				catch (Exception) { return_Value = -1; }
@@ -179,11 +179,11 @@ namespace Get_EJDocuments
 				try
 				{
 					if (!myFP.connected_ToDevice) return return_Value;
-					if (myFP.set_InputParam_ByName("091_service_Set_SerialNumber", "SerialNumber", SerialNumber) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("091_service_Set_SerialNumber", "FMNumber", FMNumber) != (int)0) return myFP.lastError_Code;
-					if (myFP.execute_Command_ByName("091_service_Set_SerialNumber") != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("091_service_Set_SerialNumber", "Country", ref Country) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("091_service_Set_SerialNumber", "ErrorCode", ref ErrorCode) != (int)0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("091_service_Set_SerialNumber", "SerialNumber", SerialNumber) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("091_service_Set_SerialNumber", "FMNumber", FMNumber) != 0) return myFP.lastError_Code;
+					if (myFP.execute_Command_ByName("091_service_Set_SerialNumber") != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("091_service_Set_SerialNumber", "Country", ref Country) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("091_service_Set_SerialNumber", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 					return_Value = myFP.lastError_Code;
 				}
 				catch (Exception) { return_Value = -1; }
@@ -205,10 +205,10 @@ namespace Get_EJDocuments
 				try
 				{
 					if (!myFP.connected_ToDevice) return return_Value;
-					if (myFP.set_InputParam_ByName("098_service_Set_EIK", "EIK_Value", EIK_Value) != (int)0) return myFP.lastError_Code;
-					if (myFP.set_InputParam_ByName("098_service_Set_EIK", "EIK_Name", EIK_Name) != (int)0) return myFP.lastError_Code;
-					if (myFP.execute_Command_ByName("098_service_Set_EIK") != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("098_service_Set_EIK", "ErrorCode", ref ErrorCode) != (int)0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("098_service_Set_EIK", "EIK_Value", EIK_Value) != 0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("098_service_Set_EIK", "EIK_Name", EIK_Name) != 0) return myFP.lastError_Code;
+					if (myFP.execute_Command_ByName("098_service_Set_EIK") != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("098_service_Set_EIK", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 					return_Value = myFP.lastError_Code;
 				}
 				catch (Exception) { return_Value = -1; }
@@ -229,8 +229,8 @@ namespace Get_EJDocuments
 				try
 				{
 					if (!myFP.connected_ToDevice) return return_Value;
-					if (myFP.set_InputParam_ByName("133_service_Disable_Print", "Disabled", Disabled) != (int)0) return myFP.lastError_Code;
-					if (myFP.execute_Command_ByName("133_service_Disable_Print") != (int)0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("133_service_Disable_Print", "Disabled", Disabled) != 0) return myFP.lastError_Code;
+					if (myFP.execute_Command_ByName("133_service_Disable_Print") != 0) return myFP.lastError_Code;
 					return_Value = myFP.lastError_Code;
 				}
 				catch (Exception) { return_Value = -1; }
@@ -252,13 +252,13 @@ namespace Get_EJDocuments
 				try
 				{
 					if (!myFP.connected_ToDevice) return return_Value;
-					if (myFP.set_InputParam_ByName("135_service_Test_GPRS", "Option", Option) != (int)0) return myFP.lastError_Code;
-					if (myFP.execute_Command_ByName("135_service_Test_GPRS") != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "Signal", ref Signal) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "IMEI", ref IMEI) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "IMSI", ref IMSI) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "Oper", ref Oper) != (int)0) return myFP.lastError_Code;
-					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "ErrorCode", ref ErrorCode) != (int)0) return myFP.lastError_Code;
+					if (myFP.set_InputParam_ByName("135_service_Test_GPRS", "Option", Option) != 0) return myFP.lastError_Code;
+					if (myFP.execute_Command_ByName("135_service_Test_GPRS") != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "Signal", ref Signal) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "IMEI", ref IMEI) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "IMSI", ref IMSI) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "Oper", ref Oper) != 0) return myFP.lastError_Code;
+					if (myFP.get_OutputParam_ByName("135_service_Test_GPRS", "ErrorCode", ref ErrorCode) != 0) return myFP.lastError_Code;
 					return_Value = myFP.lastError_Code;
 				}
 				catch (Exception) { return_Value = -1; }

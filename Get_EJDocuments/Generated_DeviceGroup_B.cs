@@ -36,11 +36,11 @@ namespace Get_EJDocuments
                 // A non-zero result from execute_Command_ByName returns lastError_Code rather than
                 // the call's own value. The caller gets the device's code for the failure.
                 if( myFP.execute_Command_ByName("033_display_Clear") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 
                 // On success the result is still lastError_Code, not a fixed 0. Whatever the
                 // device last reported is passed back to the caller.
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -71,12 +71,12 @@ namespace Get_EJDocuments
                 // The parameter has to be set before the command runs, because the command reads
                 // it by name. If setting it fails, the command is never sent.
                 if( myFP.set_InputParam_ByName("035_display_Show_LowerLine", "TextData", TextData) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("035_display_Show_LowerLine") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -103,12 +103,12 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("047_display_Show_UpperLine", "TextData", TextData) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("047_display_Show_UpperLine") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -135,9 +135,9 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.execute_Command_ByName("063_display_Show_DateTime") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -164,13 +164,13 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.execute_Command_ByName("100_display_Show_Text") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 // The output is read only after a successful execute. If reading it fails, the
                 // code is returned and TextData may be left holding the caller's original value.
                 if( myFP.get_OutputParam_ByName("100_display_Show_Text", "TextData", ref TextData) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -197,11 +197,11 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.execute_Command_ByName("038_receipt_NonFiscal_Open") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("038_receipt_NonFiscal_Open", "AllReceipt", ref AllReceipt) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -228,11 +228,11 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.execute_Command_ByName("039_receipt_NonFiscal_Close") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("039_receipt_NonFiscal_Close", "AllReceipt", ref AllReceipt) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -259,12 +259,12 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("042_receipt_NonFiscal_Text", "InputText", InputText) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("042_receipt_NonFiscal_Text") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -291,15 +291,15 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("042_receipt_PNonFiscal_Text", "Height", Height) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.set_InputParam_ByName("042_receipt_PNonFiscal_Text", "InputText", InputText) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("042_receipt_PNonFiscal_Text") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -329,32 +329,32 @@ namespace Get_EJDocuments
                 // Input names must match the command's parameter names exactly, because the device
                 // layer looks them up by string.
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B01", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B01", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B01", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B01", "Storno_Type", Storno_Type) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B01", "Storno_DocumentNumber", Storno_DocumentNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B01", "Storno_DateTime", Storno_DateTime) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B01", "Storno_FMNumber", Storno_FMNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 // The command runs only after every input has been set successfully.
                 if( myFP.execute_Command_ByName("046_receipt_StornoOpen_B01") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 // Both receipt counters are read only after the command succeeds. If the second
                 // read fails, AllReceiptCount may already be updated while StornoReceiptCount is
                 // not.
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B01", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B01", "StornoReceiptCount", ref StornoReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -381,30 +381,30 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B02", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B02", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B02", "Storno_UNP", Storno_UNP) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B02", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B02", "Storno_Type", Storno_Type) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B02", "Storno_DocumentNumber", Storno_DocumentNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B02", "Storno_DateTime", Storno_DateTime) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B02", "Storno_FMNumber", Storno_FMNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("046_receipt_StornoOpen_B02") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B02", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B02", "StornoReceiptCount", ref StornoReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -430,30 +430,30 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B03", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B03", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B03", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B03", "Storno_Type", Storno_Type) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B03", "Storno_DocumentNumber", Storno_DocumentNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B03", "Storno_DateTime", Storno_DateTime) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B03", "Storno_FMNumber", Storno_FMNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B03", "InvoiceNumber", InvoiceNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("046_receipt_StornoOpen_B03") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B03", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B03", "StornoReceiptCount", ref StornoReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -479,32 +479,32 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B04", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B04", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B04", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B04", "Storno_Type", Storno_Type) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B04", "Storno_DocumentNumber", Storno_DocumentNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B04", "Storno_DateTime", Storno_DateTime) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B04", "Storno_FMNumber", Storno_FMNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B04", "InvoiceNumber", InvoiceNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B04", "Storno_Reason", Storno_Reason) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("046_receipt_StornoOpen_B04") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B04", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B04", "StornoReceiptCount", ref StornoReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -530,32 +530,32 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B05", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B05", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B05", "Storno_UNP", Storno_UNP) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B05", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B05", "Storno_Type", Storno_Type) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B05", "Storno_DocumentNumber", Storno_DocumentNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B05", "Storno_DateTime", Storno_DateTime) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B05", "Storno_FMNumber", Storno_FMNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B05", "InvoiceNumber", InvoiceNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("046_receipt_StornoOpen_B05") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B05", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B05", "StornoReceiptCount", ref StornoReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -582,34 +582,34 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "Storno_UNP", Storno_UNP) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "Storno_Type", Storno_Type) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "Storno_DocumentNumber", Storno_DocumentNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "Storno_DateTime", Storno_DateTime) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "Storno_FMNumber", Storno_FMNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "InvoiceNumber", InvoiceNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("046_receipt_StornoOpen_B06", "Storno_Reason", Storno_Reason) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("046_receipt_StornoOpen_B06") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B06", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("046_receipt_StornoOpen_B06", "StornoReceiptCount", ref StornoReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -636,24 +636,24 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("048_receipt_Fiscal_Open", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_Fiscal_Open", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_Fiscal_Open", "UNP", UNP) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_Fiscal_Open", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("048_receipt_Fiscal_Open") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 // The counters are strings from the device. No parsing is done here, so their
                 // format is whatever the device layer returns.
                 if( myFP.get_OutputParam_ByName("048_receipt_Fiscal_Open", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_Fiscal_Open", "FiscalReceiptCount", ref FiscalReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -680,20 +680,20 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B01", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B01", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B01", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("048_receipt_FiscalOpen_B01") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_FiscalOpen_B01", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_FiscalOpen_B01", "FiscalReceiptCount", ref FiscalReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -720,22 +720,22 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B03", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B03", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B03", "UNP", UNP) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B03", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("048_receipt_FiscalOpen_B03") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_FiscalOpen_B03", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_FiscalOpen_B03", "FiscalReceiptCount", ref FiscalReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -763,13 +763,13 @@ namespace Get_EJDocuments
                 // If the close fails, neither counter is read, so the caller's ref values stay as
                 // they were.
                 if( myFP.execute_Command_ByName("056_receipt_Fiscal_Close") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("056_receipt_Fiscal_Close", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("056_receipt_Fiscal_Close", "FiscalReceiptCount", ref FiscalReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -796,22 +796,22 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("048_receipt_Invoice_Open", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_Invoice_Open", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_Invoice_Open", "UNP", UNP) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_Invoice_Open", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("048_receipt_Invoice_Open") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_Invoice_Open", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_Invoice_Open", "FiscalReceiptCount", ref FiscalReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -837,20 +837,20 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B02", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B02", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B02", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("048_receipt_FiscalOpen_B02") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_FiscalOpen_B02", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_FiscalOpen_B02", "FiscalReceiptCount", ref FiscalReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -876,22 +876,22 @@ namespace Get_EJDocuments
                     return FP_ReturnCode;
                                 
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B04", "OperatorNumber", OperatorNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B04", "OperatorPassword", OperatorPassword) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B04", "UNP", UNP) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.set_InputParam_ByName("048_receipt_FiscalOpen_B04", "TillNumber", TillNumber) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("048_receipt_FiscalOpen_B04") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_FiscalOpen_B04", "AllReceiptCount", ref AllReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 if( myFP.get_OutputParam_ByName("048_receipt_FiscalOpen_B04", "FiscalReceiptCount", ref FiscalReceiptCount) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
@@ -920,15 +920,15 @@ namespace Get_EJDocuments
                 // EIK and EIKType are passed as given, with no checks here. Validation, if any,
                 // happens on the device.
                 if( myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_08", "EIK", EIK) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 
                 if( myFP.set_InputParam_ByName("057_receipt_PrintClientInfo_08", "EIKType", EIKType) != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
 
                 if( myFP.execute_Command_ByName("057_receipt_PrintClientInfo_08") != 0 )
-                    return (int) myFP.lastError_Code;
+                    return myFP.lastError_Code;
                 
-                FP_ReturnCode = (int) myFP.lastError_Code;
+                FP_ReturnCode = myFP.lastError_Code;
             } 
             catch (Exception ex) 
             {
