@@ -1,6 +1,6 @@
 using System;
 
-using _IFDevice = FP3530.CFD_BGR;
+using FP3530;
 using System.Windows.Forms;
 
 namespace Get_EJDocuments
@@ -11,7 +11,7 @@ namespace Get_EJDocuments
     {
         #region Commands Group C: CC_Receipt
 
-        public static int execute_048_receipt_FiscalOpen_C04( _IFDevice myFP, string OperatorNumber, string OperatorPassword, string UNP, string TillNumber, ref string ErrorCode, ref string SlipNumber)
+        public static int execute_048_receipt_FiscalOpen_C04( CFD_BGR myFP, string OperatorNumber, string OperatorPassword, string UNP, string TillNumber, ref string ErrorCode, ref string SlipNumber)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -55,7 +55,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_057_receipt_PrintClientInfo_15( _IFDevice myFP, string SellerName, string ReceiverName, string ClientName, string Address1, string Address2, string EIKType, string EIK, string TaxNo, ref string ErrorCode)
+        public static int execute_057_receipt_PrintClientInfo_15( CFD_BGR myFP, string SellerName, string ReceiverName, string ClientName, string Address1, string Address2, string EIKType, string EIK, string TaxNo, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -108,7 +108,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_049_receipt_Sale( _IFDevice myFP, string TextRow1, string TaxGroup, string SinglePrice, string Quantity, string Discount_Type, string Discount_Value, string Department, ref string ErrorCode, ref string SlipNumber)
+        public static int execute_049_receipt_Sale( CFD_BGR myFP, string TextRow1, string TaxGroup, string SinglePrice, string Quantity, string Discount_Type, string Discount_Value, string Department, ref string ErrorCode, ref string SlipNumber)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -161,7 +161,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_049_receipt_Sale_Un( _IFDevice myFP, string TextRow1, string TaxGroup, string SinglePrice, string Quantity, string Discount_Type, string Discount_Value, string Department, string Measure, ref string ErrorCode, ref string SlipNumber)
+        public static int execute_049_receipt_Sale_Un( CFD_BGR myFP, string TextRow1, string TaxGroup, string SinglePrice, string Quantity, string Discount_Type, string Discount_Value, string Department, string Measure, ref string ErrorCode, ref string SlipNumber)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -217,7 +217,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_058_receipt_PLU_Sale( _IFDevice myFP, string Target_PLU, string Quantity, string Discount_Type, string Discount_Value, ref string ErrorCode, ref string SlipNumber)
+        public static int execute_058_receipt_PLU_Sale( CFD_BGR myFP, string Target_PLU, string Quantity, string Discount_Type, string Discount_Value, ref string ErrorCode, ref string SlipNumber)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -261,7 +261,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_051_receipt_Subtotal( _IFDevice myFP, string ToPrint, string ToDisplay, string Discount_Type, string Discount_Value, ref string ErrorCode, ref string SlipNumber, ref string Subtotal, ref string TaxA, ref string TaxB, ref string TaxC, ref string TaxD, ref string TaxE, ref string TaxF, ref string TaxG, ref string TaxH)
+        public static int execute_051_receipt_Subtotal( CFD_BGR myFP, string ToPrint, string ToDisplay, string Discount_Type, string Discount_Value, ref string ErrorCode, ref string SlipNumber, ref string Subtotal, ref string TaxA, ref string TaxB, ref string TaxC, ref string TaxD, ref string TaxE, ref string TaxF, ref string TaxG, ref string TaxH)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -332,7 +332,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_053_receipt_Total( _IFDevice myFP, string PaidMode, string InputAmount, string PinPad_PaidMode, ref string ErrorCode, ref string AnswerField_01, ref string AnswerField_02)
+        public static int execute_053_receipt_Total( CFD_BGR myFP, string PaidMode, string InputAmount, string PinPad_PaidMode, ref string ErrorCode, ref string AnswerField_01, ref string AnswerField_02)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -376,7 +376,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_053_receipt_Total_Currency( _IFDevice myFP, string PaidMode, string InputAmount, string CurrencyType, ref string ErrorCode, ref string AnswerField_01, ref string AnswerField_02)
+        public static int execute_053_receipt_Total_Currency( CFD_BGR myFP, string PaidMode, string InputAmount, string CurrencyType, ref string ErrorCode, ref string AnswerField_01, ref string AnswerField_02)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -420,7 +420,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_044_receipt_Paper_Feed( _IFDevice myFP, string LinesCount, ref string ErrorCode)
+        public static int execute_044_receipt_Paper_Feed( CFD_BGR myFP, string LinesCount, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -452,7 +452,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_046_receipt_Paper_Cut( _IFDevice myFP, ref string ErrorCode)
+        public static int execute_046_receipt_Paper_Cut( CFD_BGR myFP, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -481,7 +481,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_054_receipt_Fiscal_Text( _IFDevice myFP, string InputText, string Bold, string Italic, string DoubleHeight, string UnderLine, string Alignment, ref string ErrorCode)
+        public static int execute_054_receipt_Fiscal_Text( CFD_BGR myFP, string InputText, string Bold, string Italic, string DoubleHeight, string UnderLine, string Alignment, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -528,7 +528,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_054_receipt_PFiscal_Text( _IFDevice myFP, string InputText, string Bold, string Italic, string Height, string UnderLine, string Alignment, ref string ErrorCode)
+        public static int execute_054_receipt_PFiscal_Text( CFD_BGR myFP, string InputText, string Bold, string Italic, string Height, string UnderLine, string Alignment, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -575,7 +575,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_060_receipt_Fiscal_Cancel( _IFDevice myFP, ref string ErrorCode)
+        public static int execute_060_receipt_Fiscal_Cancel( CFD_BGR myFP, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -604,7 +604,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_070_receipt_CashIn_CashOut( _IFDevice myFP, string AmountType, string Amount, ref string ErrorCode, ref string CashSum, ref string ServIn, ref string ServOut)
+        public static int execute_070_receipt_CashIn_CashOut( CFD_BGR myFP, string AmountType, string Amount, ref string ErrorCode, ref string CashSum, ref string ServIn, ref string ServOut)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -648,7 +648,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_084_receipt_Print_Barcode( _IFDevice myFP, string BarcodeType, string BarcodeData, string QRCodeSize, ref string ErrorCode)
+        public static int execute_084_receipt_Print_Barcode( CFD_BGR myFP, string BarcodeType, string BarcodeData, string QRCodeSize, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -686,7 +686,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_092_receipt_Separating_Line( _IFDevice myFP, string LineType, ref string ErrorCode)
+        public static int execute_092_receipt_Separating_Line( CFD_BGR myFP, string LineType, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -718,7 +718,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_103_receipt_Current_Info( _IFDevice myFP, ref string ErrorCode, ref string TaxA, ref string TaxB, ref string TaxC, ref string TaxD, ref string TaxE, ref string TaxF, ref string TaxG, ref string TaxH, ref string Inv, ref string InvNmb, ref string fStorno)
+        public static int execute_103_receipt_Current_Info( CFD_BGR myFP, ref string ErrorCode, ref string TaxA, ref string TaxB, ref string TaxC, ref string TaxD, ref string TaxE, ref string TaxF, ref string TaxG, ref string TaxH, ref string Inv, ref string InvNmb, ref string fStorno)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -780,7 +780,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_106_receipt_Drawer_KickOut( _IFDevice myFP, string mSec, ref string ErrorCode)
+        public static int execute_106_receipt_Drawer_KickOut( CFD_BGR myFP, string mSec, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -812,7 +812,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_109_receipt_Print_Duplicate( _IFDevice myFP, ref string ErrorCode)
+        public static int execute_109_receipt_Print_Duplicate( CFD_BGR myFP, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -841,7 +841,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_122_receipt_PVerticalFiscal_Text( _IFDevice myFP, string InputText, ref string ErrorCode)
+        public static int execute_122_receipt_PVerticalFiscal_Text( CFD_BGR myFP, string InputText, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
@@ -873,7 +873,7 @@ namespace Get_EJDocuments
             return iResult;
         }             
 
-        public static int execute_127_receipt_Print_Stamp( _IFDevice myFP, string Option, string StampName, ref string ErrorCode)
+        public static int execute_127_receipt_Print_Stamp( CFD_BGR myFP, string Option, string StampName, ref string ErrorCode)
         { 
             int iResult= -1;
             ErrorCode= "-1";
