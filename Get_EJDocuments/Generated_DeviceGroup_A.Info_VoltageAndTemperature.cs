@@ -8,10 +8,9 @@ namespace Get_EJDocuments
     internal partial class Generated_DeviceGroup_A
     {
         /// <summary>
-        /// Voltage and Temperature are plain inputs set on the command. Nothing is read back, so
-        /// the return code is the only result.
+        /// Voltage and Temperature are read back as outputs once the command has run.
         /// </summary>
-        public static int execute_081_info_Get_VoltageAndTemperature(CFD_BGR myFP, String Voltage, String Temperature)
+        public static int execute_081_info_Get_VoltageAndTemperature(CFD_BGR myFP, ref String Voltage, ref String Temperature)
         {
             int ret_val = -1;
 
@@ -23,15 +22,15 @@ namespace Get_EJDocuments
                 if (!myFP.connected_ToDevice)
                     return ret_val;
                 
-                // Both inputs are set in order, and a failure on either one skips the execute
-                // call.
-                if (myFP.set_InputParam_ByName("081_info_Get_VoltageAndTemperature", "Voltage", Voltage) != (int)PPIN_Driver_Error.eOK)
-                    return myFP.lastError_Code;
-
-                if (myFP.set_InputParam_ByName("081_info_Get_VoltageAndTemperature", "Temperature", Temperature) != (int)PPIN_Driver_Error.eOK)
-                    return myFP.lastError_Code;
-
                 if (myFP.execute_Command_ByName("081_info_Get_VoltageAndTemperature") != (int)PPIN_Driver_Error.eOK)
+                    return myFP.lastError_Code;
+
+                // Both outputs are read in order, and a failure on either one returns the driver's
+                // code.
+                if (myFP.get_OutputParam_ByName("081_info_Get_VoltageAndTemperature", "Voltage", ref Voltage) != (int)PPIN_Driver_Error.eOK)
+                    return myFP.lastError_Code;
+
+                if (myFP.get_OutputParam_ByName("081_info_Get_VoltageAndTemperature", "Temperature", ref Temperature) != (int)PPIN_Driver_Error.eOK)
                     return myFP.lastError_Code;
 
 

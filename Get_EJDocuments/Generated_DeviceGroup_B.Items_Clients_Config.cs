@@ -589,10 +589,10 @@ namespace Get_EJDocuments
         public static int execute_140_clients_Get_SellerName(
               FP3530.CFD_BGR myFP
             , string Option
-            , string Seller
+            , ref string Seller
             )
         {
-            // This method has no ref outputs, so only the return code comes back to the caller.
+            // Seller comes back to the caller once the command has run.
             int result = -1;
 
             if (myFP == null) return result;
@@ -603,10 +603,11 @@ namespace Get_EJDocuments
                 if (!myFP.connected_ToDevice) return result;
 
                 if (myFP.set_InputParam_ByName("140_clients_Get_SellerName", "Option", Option) != 0) return myFP.lastError_Code;
-                if (myFP.set_InputParam_ByName("140_clients_Get_SellerName", "Seller", Seller) != 0) return myFP.lastError_Code;
 
-                // The result is lastError_Code after execute, whether it succeeded or not.
+                // The result is lastError_Code, whether the command succeeded or not.
                 if (myFP.execute_Command_ByName("140_clients_Get_SellerName") != 0) return myFP.lastError_Code;
+
+                if (myFP.get_OutputParam_ByName("140_clients_Get_SellerName", "Seller", ref Seller) != 0) return myFP.lastError_Code;
 
                 result = myFP.lastError_Code;
             }

@@ -43,27 +43,31 @@ namespace Get_EJDocuments.Tests
         }
 
         [Fact]
-        public void Group_A_daily_closure_reads_back_its_totals()
+        public void Group_A_daily_closure_and_readings_are_read_back()
         {
             CFD_BGR myFP = open_Device();
-            string closure = "?", fmTotal = "?", a = "?", b = "?", c = "?", d = "?", e = "?", f = "?", g = "?", h = "?";
+            string closure = "?", fmTotal = "?", a = "?", b = "?", c = "?", d = "?", e = "?", f = "?", g = "?", h = "?", voltage = "?", temperature = "?";
 
             Assert.Equal(0, Generated_DeviceGroup_A.execute_069_report_DailyClosure_01(myFP, "0", ref closure, ref fmTotal, ref a, ref b, ref c, ref d, ref e, ref f, ref g, ref h));
+            Assert.Equal(0, Generated_DeviceGroup_A.execute_081_info_Get_VoltageAndTemperature(myFP, ref voltage, ref temperature));
 
-            Assert.Equal(new[] { "", "", "", "", "", "", "", "", "", "" }, new[] { closure, fmTotal, a, b, c, d, e, f, g, h });
+            Assert.Equal(new[] { "", "", "", "", "", "", "", "", "", "", "", "" }, new[] { closure, fmTotal, a, b, c, d, e, f, g, h, voltage, temperature });
             Assert.Equal("0", on_Device(myFP, "Option"));
         }
 
         [Fact]
-        public void Group_B_date_and_time_set_is_read_back()
+        public void Group_B_date_and_time_and_seller_name_set_are_read_back()
         {
             CFD_BGR myFP = open_Device();
-            string dateTime = "?";
+            string dateTime = "?", error = "?", seller = "?";
 
             Assert.Equal(0, Generated_DeviceGroup_B.execute_061_config_Set_DateTime(myFP, "13-12-26 10:30:00"));
             Assert.Equal(0, Generated_DeviceGroup_B.execute_062_info_Get_DateTime(myFP, ref dateTime));
+            Assert.Equal(0, Generated_DeviceGroup_B.execute_140_clients_Set_SellerName(myFP, "1", "Ivan Petrov", ref error));
+            Assert.Equal(0, Generated_DeviceGroup_B.execute_140_clients_Get_SellerName(myFP, "1", ref seller));
 
             Assert.Equal("13-12-26 10:30:00", dateTime);
+            Assert.Equal("Ivan Petrov", seller);
         }
 
         [Fact]
